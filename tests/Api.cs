@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.Http;
+using Newtonsoft.Json.Linq;
+
+/// <summary>Posts to the running server (TEST_API, default http://127.0.0.1:8080/api/).</summary>
+static class Api
+{
+    static readonly HttpClient client = new HttpClient { BaseAddress = new Uri(Environment.GetEnvironmentVariable("TEST_API") ?? "http://127.0.0.1:8080/api/") };
+
+    public static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 10);
+
+    public static JObject Post(string path, params (string, string)[] fields) =>
+        Send(path, new FormUrlEncodedContent(fields.Select(f => new KeyValuePair<string, string>(f.Item1, f.Item2))));
+
+    public static JObject Json(string path, object body) =>
+        Send(path, new StringContent(JObject.FromObject(body).ToString(), System.Text.Encoding.UTF8, "application/json"));
+
+    public static JObject Send(string path, HttpContent content) => Text(client.PostAsync(path, content).Result);
+
+    public static JObject Get(string path) => Text(client.GetAsync(path).Result);
+
+    static JObject Text(HttpResponseMessage response) => JObject.Parse(response.Content.ReadAsStringAsync().Result);
+
+    /// <summary>Posts and insists on code 0; returns data.</summary>
+    public static JToken Ok(string path, params (string, string)[] fields)
+    {
+        var reply = Post(path, fields);
+        Xunit.Assert.True((int)reply["code"] == 0, path + ": " + reply);
+        return reply["data"];
+    }
+
+    public static JArray Rows(string path, params (string, string)[] fields) => (JArray)Ok(path, fields)["rows"];
+}
