@@ -1,10 +1,8 @@
 using AppYlfn;
-using CustomeAPI.Common;
 using db;
 using JGeneral;
 using System.Net.Http;
 using System.Web.Http;
-using Util;
 
 namespace CustomeAPI.Controllers
 {

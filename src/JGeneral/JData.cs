@@ -4,8 +4,10 @@ using Npgsql;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Web;
 
 namespace JGeneral
@@ -132,18 +134,105 @@ namespace JGeneral
             return Reply(new { total, rows = Select(bm, Fields, size, rows > 0 ? Math.Max(page - 1, 0) * rows : 0) });
         });
 
-        public string Tree(string bm) => Run(bm, () =>
+        public string Tree(string bm) => Run(bm, () => Reply(Nest(Select(bm, Fields))));
+
+        /// <summary>Rows nested by sjid (the parent's id) under children; the rows whose parent is not among them are the roots.</summary>
+        protected static IEnumerable<JObject> Nest(List<JObject> rows)
         {
-            var rows = Select(bm, Fields);
             var ids = new HashSet<string>(rows.Select(r => (string)r["id"]));
             foreach (var row in rows) row["children"] = new JArray(rows.Where(c => (string)c["sjid"] == (string)row["id"]));
-            return Reply(rows.Where(r => !ids.Contains((string)r["sjid"] ?? "")));
-        });
+            return rows.Where(r => !ids.Contains((string)r["sjid"] ?? ""));
+        }
 
         /// <summary>Search's filter grouped by field: [{field: value, "sl": n}]; bm null counts every kind, and field "bm" groups by kind.</summary>
         public string Count(string bm, string field) => Run(bm, () => Reply(Query(
             "SELECT " + (field == "bm" ? "bm" : "nr->>@field") + " AS v, count(*) AS sl FROM jl WHERE (@bm::varchar IS NULL OR bm = @bm) AND nr @> @nr::jsonb GROUP BY 1 ORDER BY 1",
             "bm", bm, "field", field, "nr", Fields.ToString(Formatting.None)).Select(r => new JObject { [field] = r["v"], ["sl"] = r["sl"] })));
+
+        /// <summary>Saves the posted record (id) with its new state zt.</summary>
+        public string State(string bm, string zt, string id = null) => Run(bm, () =>
+        {
+            var nr = (JObject)Fields.DeepClone();
+            nr["id"] = id ?? Field("id");
+            nr["zt"] = zt;
+            return (string)nr["id"] == null ? Refuse("缺少id") : Find(bm, (string)nr["id"]) == null ? Refuse("记录不存在") : Reply(Write(bm, nr));
+        });
+
+        /// <summary>State for each existing record of the posted comma-separated ids.</summary>
+        public string Batch(string bm, string zt) => Run(bm, () => Field("ids") == null ? Refuse("缺少ids") : Reply(new JArray(Field("ids").Split(',')
+            .Where(id => Find(bm, id.Trim()) != null).Select(id => Write(bm, new JObject { ["id"] = id.Trim(), ["zt"] = zt })))));
+
+        /// <summary>Reads the posted JSON body asynchronously and saves it (an existing id merges).</summary>
+        public async Task<string> SaveBody(string bm)
+        {
+            request.InputStream.Position = 0;
+            var body = await new StreamReader(request.InputStream).ReadToEndAsync();
+            return Run(bm, () => Reply(Write(bm, JObject.Parse(body))));
+        }
+
+        /// <summary>Saves a record that Web API bound from the body; nothing bound is refused.</summary>
+        public string SaveRecord(string bm, object record) => Run(bm, () =>
+        {
+            if (record == null) return Refuse("没有要保存的数据");
+            var nr = JObject.FromObject(record);
+            foreach (var p in nr.Properties().Where(p => p.Value.Type == JTokenType.Null).ToList()) p.Remove();
+            return Reply(Write(bm, nr));
+        });
+
+        /// <summary>Saves a copy of the posted record under a new id.</summary>
+        public string Copy(string bm) => Run(bm, () =>
+        {
+            var nr = Find(bm, Field("id") ?? "");
+            if (nr == null) return Refuse("记录不存在");
+            nr.Remove("id");
+            return Reply(Write(bm, nr));
+        });
+
+        /// <summary>Code 0 when a record of kind bm holds every posted field, else a refusal.</summary>
+        public string Exists(string bm) => Run(bm, () => Fields.Count > 0 && Select(bm, Fields, 1).Count > 0 ? Reply(true, "在库存中") : Refuse("不在库存中"));
+
+        /// <summary>The newest record holding every posted field.</summary>
+        public string Newest(string bm) => Run(bm, () => Reply(Select(bm, Fields, 1).FirstOrDefault()));
+
+        /// <summary>The highest value of field among the records holding every posted field; 0 when there is none.</summary>
+        public string Max(string bm, string field) => Run(bm, () => Reply(Select(bm, Fields).Select(r => (decimal?)r[field]).Max() ?? 0));
+
+        /// <summary>Deletes every record of kind bm that holds the posted fields.</summary>
+        public string Clear(string bm) => Run(bm, () => Reply(Remove(bm, Fields)));
+
+        /// <summary>The bytes of the posted record's file, base64.</summary>
+        public string ViewFile(string bm) => Run(bm, () => Find(bm, Field("id") ?? "") is JObject nr ? Reply(Convert.ToBase64String(File.ReadAllBytes((string)nr["lj"]))) : Refuse("记录不存在"));
+
+        /// <summary>Deletes the posted record and its file.</summary>
+        public string DeleteFile(string bm) => Run(bm, () =>
+        {
+            var nr = Find(bm, Field("id") ?? "");
+            if (nr == null) return Refuse("记录不存在");
+            File.Delete((string)nr["lj"]);
+            return Reply(Remove(bm, new JObject { ["id"] = nr["id"] }));
+        });
+
+        /// <summary>The text of the posted record of kind bm: its field values.</summary>
+        protected string RecordText(string bm) => Find(bm, Field("id") ?? "") is JObject nr
+            ? string.Join("，", nr.Properties().Where(p => p.Name != "id" && p.Value.Type == JTokenType.String).Select(p => (string)p.Value)) : null;
+
+        /// <summary>Speaks text into a WAV file under App_Data with espeak-ng; replies with its path.</summary>
+        protected string Speak(string text) => Run("speech", () =>
+        {
+            if (string.IsNullOrWhiteSpace(text)) return Refuse("没有要朗读的文字");
+            var lj = Path.Combine(HttpRuntime.AppDomainAppPath, "App_Data", "speech", Guid.NewGuid().ToString("N") + ".wav");
+            Directory.CreateDirectory(Path.GetDirectoryName(lj));
+            var start = new ProcessStartInfo("espeak-ng", "-v cmn --stdin -w \"" + lj + "\"") { UseShellExecute = false, RedirectStandardInput = true };
+            using (var process = Process.Start(start))
+            {
+                var bytes = JString.encoding.GetBytes(text);
+                process.StandardInput.BaseStream.Write(bytes, 0, bytes.Length);
+                process.StandardInput.Close();
+                process.WaitForExit();
+                if (process.ExitCode != 0) return Refuse("朗读失败");
+            }
+            return Reply(lj);
+        });
 
         /// <summary>Keeps each posted file under App_Data, one record a file: wjm its name, lj its path, and the posted fields.</summary>
         public string Upload(string bm) => Run(bm, () =>

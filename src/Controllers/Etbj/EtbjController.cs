@@ -1752,9 +1752,7 @@ namespace CustomeAPI.Controllers.Etbj
         public HttpResponseMessage gesellGrid()
         {
             sj_etbj_jd data = new sj_etbj_jd(HttpContext.Current.Request, null);
-            // This action calls the business method gesellDelete, while the other actions in this
-            // group each call the method with their own name.
-            HttpResponseMessage result = new HttpResponseMessage { Content = new StringContent(data.gesellDelete(), JString.encoding, JString.mediaType) };
+            HttpResponseMessage result = new HttpResponseMessage { Content = new StringContent(data.gesellGrid(), JString.encoding, JString.mediaType) };
             return result;
         }
         /// <summary>

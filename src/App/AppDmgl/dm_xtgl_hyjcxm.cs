@@ -1,0 +1,16 @@
+using JGeneral;
+using System.Web;
+
+namespace AppDmgl
+{
+    public class dm_xtgl_hyjcxm : JData
+    {
+        public dm_xtgl_hyjcxm(HttpRequest request, object arg = null) : base(request, arg) { }
+
+        public string hyjcSearch() => Search("dm_xtgl_hyjc");
+        public string hyjcStatus() => Save("dm_xtgl_hyjc");
+        public string hyjcSave() => Save("dm_xtgl_hyjc");
+        public string hyjcRead() => Read("dm_xtgl_hyjc");
+        public string hyjcList() => Search("dm_xtgl_hyjc");
+    }
+}

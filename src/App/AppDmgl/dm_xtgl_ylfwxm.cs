@@ -1,0 +1,29 @@
+using JGeneral;
+using Newtonsoft.Json.Linq;
+using System.Linq;
+using System.Web;
+
+namespace AppDmgl
+{
+    public class dm_xtgl_ylfwxm : JData
+    {
+        public dm_xtgl_ylfwxm(HttpRequest request, object arg = null) : base(request, arg) { }
+
+        public string fwxmTree() => Tree("dm_xtgl_ylfwxm");
+        public string fwxmGrid() => Search("dm_xtgl_ylfwxm");
+        public string fwxmStatus() => Save("dm_xtgl_ylfwxm");
+        public string fwxmSave() => Save("dm_xtgl_ylfwxm");
+        public string fwxmTreeList() => Search("dm_xtgl_fwxmtree");
+        public string zxyyxmTree() => Tree("dm_xtgl_zxyyxm");
+        public string zxyyxmSave() => Save("dm_xtgl_zxyyxm");
+        public string zxyyxmmxSave() => Save("dm_xtgl_zxyyxmmx");
+        public string zxyyxmState() => Save("dm_xtgl_zxyyxm");
+        public string infoSave() => Save("dm_xtgl_info");
+        public string infoDelete() => Delete("dm_xtgl_info");
+        public string infoListLoad() => Search("dm_xtgl_info");
+        public string yyxmImgUpload() => Upload("dm_xtgl_yyxm");
+        public string zxyyxmTags() => Save("dm_xtgl_ylfwxm");
+        public static string tagsDownload() => new dm_xtgl_ylfwxm(null).Run("dm_xtgl_ylfwxm", () =>
+            Reply(Select("dm_xtgl_ylfwxm", new JObject()).SelectMany(r => ((string)r["tags"] ?? "").Split(',')).Where(t => t != "").Distinct()));
+    }
+}

@@ -1,0 +1,12 @@
+using JGeneral;
+using System.Web;
+
+namespace AppYcf
+{
+    public class sj_fybj_bsjl : JData
+    {
+        public sj_fybj_bsjl(HttpRequest request, object arg = null) : base(request, arg) { }
+
+        public string bsjlGrid() => Search("sj_fybj_bsjl");
+    }
+}

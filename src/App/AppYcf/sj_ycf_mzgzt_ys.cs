@@ -1,0 +1,13 @@
+using JGeneral;
+using System.Web;
+
+namespace AppYcf
+{
+    public class sj_ycf_mzgzt_ys : JData
+    {
+        public sj_ycf_mzgzt_ys(HttpRequest request, object arg = null) : base(request, arg) { }
+
+        public string yzInit() => Init("sj_ycf_yz");
+        public string jzjlList() => Search("sj_fybj_jzjl");
+    }
+}
