@@ -33,3 +33,15 @@ static class Api
 
     public static JArray Rows(string path, params (string, string)[] fields) => (JArray)Ok(path, fields)["rows"];
 }
+
+static class Upload
+{
+    /// <summary>Posts one file (and fields) as multipart form data.</summary>
+    public static JObject File(string path, string name, byte[] bytes, params (string, string)[] fields)
+    {
+        var content = new MultipartFormDataContent();
+        foreach (var (key, value) in fields) content.Add(new StringContent(value), key);
+        content.Add(new ByteArrayContent(bytes), "file", name);
+        return Api.Send(path, content);
+    }
+}

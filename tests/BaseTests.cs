@@ -55,4 +55,36 @@ public class BaseTests
         Assert.Equal(0, (int)Api.Post("Wzsq/wzsqInit")["code"]);
         Assert.Equal(1, (int)Api.Post("Wzsq/wzsqInit", ("id", "no-such-id"))["code"]);
     }
+
+    [Fact]
+    public void Tree_nests_by_sjid()
+    {
+        var mc = Api.Unique("cd");
+        var root = (string)Api.Ok("Xtgl/cdwhSave", ("mc", mc))["id"];
+        var child = (string)Api.Ok("Xtgl/cdwhSave", ("mc", mc + "子"), ("sjid", root))["id"];
+        Api.Ok("Xtgl/cdwhSave", ("mc", mc + "孙"), ("sjid", child));
+        var tree = (JArray)Api.Ok("Xtgl/cdwhTree", ("sjid", "")) ;
+        var node = tree.Single(n => (string)n["id"] == root);
+        Assert.Equal(mc + "孙", (string)node["children"].Single()["children"].Single()["mc"]);
+        Assert.DoesNotContain(tree, n => (string)n["id"] == child);
+    }
+
+    [Fact]
+    public void Count_groups_by_the_field()
+    {
+        var lb = Api.Unique("lb");
+        foreach (var dwid in new[] { "a", "a", "b" }) Api.Ok("Cszm/cszmQfSave", ("lb", lb), ("dwid", dwid));
+        var counts = (JArray)Api.Ok("Cszm/cszmTjfx", ("lb", lb));
+        Assert.Equal(new[] { ("a", 2), ("b", 1) }, counts.Select(c => ((string)c["dwid"], (int)c["sl"])));
+    }
+
+    [Fact]
+    public void Upload_keeps_the_file_and_its_record()
+    {
+        var reply = Upload.File("Gzzd/ImgUpload", "a.png", new byte[] { 1, 2, 3 }, ("jlid", "j1"));
+        var record = reply["data"].Single();
+        Assert.Equal(("a.png", "j1"), ((string)record["wjm"], (string)record["jlid"]));
+        Assert.Equal("AQID", (string)Api.Ok("Gzzd/ViewImg", ("id", (string)record["id"])));
+        Assert.Equal(1, (int)Api.Post("Gzzd/ImgUpload", ("jlid", "j1"))["code"]);
+    }
 }

@@ -45,14 +45,14 @@ namespace AppBzzwh
         public string DeleteHyjcmb() => Delete("sj_etbj_hyjcmb");
         public string GetHyjcmbList() => Search("sj_etbj_hyjcmb");
         public string AddHyjcmbmx() => Save("sj_etbj_hyjcmbmx");
-        public string DisableHyjcmbmx() => Save("sj_etbj_hyjcmbmx");
+        public string DisableHyjcmbmx() => State("sj_etbj_hyjcmbmx", "已禁用");
         public string DeleteHyjcmbmx() => Delete("sj_etbj_hyjcmbmx");
         public string GetHyjcmbmxList() => Search("sj_etbj_hyjcmbmx");
-        public string GetHyjcxmList() => Search("dm_xtgl_hyjcxm");
+        public string GetHyjcxmList() => Search("sj_etbj_hyjcxm");
         public string AddDxptzsk() => Save("sj_etbj_dxptzsk");
         public string UpdateDxptzsk() => Save("sj_etbj_dxptzsk");
         public string DeleteDxptzsk() => Delete("sj_etbj_dxptzsk");
-        public string DisableDxptzsk() => Save("sj_etbj_dxptzsk");
+        public string DisableDxptzsk() => State("sj_etbj_dxptzsk", "已禁用");
         public string GetDxptzskList() => Search("sj_etbj_dxptzsk");
         public string UpdateTjyysz() => Save("sj_etbj_tjyysz");
         public string GetTjyyszInfo() => Read("sj_etbj_tjyysz");
@@ -90,7 +90,7 @@ namespace AppBzzwh
         public string UpdateYhdy() => Save("sj_etbj_yhdy");
         public string DeleteYhdy() => Delete("sj_etbj_yhdy");
         public string GetYhdyList() => Search("sj_etbj_yhdy");
-        public string InitBzz() => Search("sj_etbj_initbzz");
+        public string InitBzz() => Init("sj_etbj_bzz");
         public string UpdateBzz() => Save("sj_etbj_bzz");
         public string DeleteBzz() => Delete("sj_etbj_bzz");
         public string GetBzzList() => Search("sj_etbj_bzz");
@@ -98,7 +98,7 @@ namespace AppBzzwh
         public string UpdateJtetbjzd() => Save("sj_etbj_jtetbjzd");
         public string DeleteJtetbjzd() => Delete("sj_etbj_jtetbjzd");
         public string GetJtetbjzdList() => Search("sj_etbj_jtetbjzd");
-        public string InitYypj() => Search("sj_etbj_inityypj");
+        public string InitYypj() => Init("sj_etbj_yypj");
         public string UpdateYypj() => Save("sj_etbj_yypj");
         public string GetYypjList() => Search("sj_etbj_yypj");
         public string GetBsmList() => Search("sj_etbj_bsm");

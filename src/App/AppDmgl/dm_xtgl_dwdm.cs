@@ -18,7 +18,7 @@ namespace AppDmgl
         public string dwdmStatus() => Save("dm_xtgl_dwdm");
         public string dwywmkLoad() => Search("dm_xtgl_dwywmk");
         public string gldwLoad() => Search("dm_xtgl_gldw");
-        public string dwdmLoadByCode() => Search("dm_xtgl_dwdmloadbycode");
+        public string dwdmLoadByCode() => Search("dm_xtgl_dwdm");
         public string dwdmQrCode() => Run("dm_xtgl_dwdm", () =>
         {
             var unit = Find("dm_xtgl_dwdm", Field("id") ?? "");
@@ -35,13 +35,13 @@ namespace AppDmgl
         public string dwtgTree() => Tree("dm_xtgl_dwtg");
         public string dwtgSave() => Save("dm_xtgl_dwtg");
         public string dwtgStatus() => Save("dm_xtgl_dwtg");
-        public string dwdmLoadByXzjb() => Search("dm_xtgl_dwdmloadbyxzjb");
+        public string dwdmLoadByXzjb() => Search("dm_xtgl_dwdm");
         public string ksyyInit() => Init("dm_xtgl_ksyy");
         public string ksyySave() => Save("dm_xtgl_ksyy");
         public string ksyyxmDelete() => Delete("dm_xtgl_ksyyxm");
         public string ksyyListLoad() => Search("dm_xtgl_ksyy");
-        public string dwdmLoadHisBmks() => Search("dm_xtgl_dwdmloadhisbmks");
-        public string rydmLoaDHisDoc() => Read("dm_xtgl_rydmloadhis");
+        public string dwdmLoadHisBmks() => Search("dm_xtgl_dwdm");
+        public string rydmLoaDHisDoc() => Read("dm_xtgl_rydm");
         public string hisLinkSave() => Save("dm_xtgl_hislink");
         public string dwdmWorkerLoad() => Search("dm_xtgl_dwdmworker");
     }

@@ -10,13 +10,13 @@ namespace AppDmgl
         public string fwdmTreeLoad() => Tree("dm_xtgl_fwdm");
         public string fwdmListLoad() => Search("dm_xtgl_fwdm");
         public string fwdmInit() => Init("dm_xtgl_fwdm");
-        public string fwdmCopy() => Copy("dm_xtgl_gmsfw");
+        public string fwdmCopy() => Copy("dm_xtgl_fwdm");
         public string fwdmStatus() => Save("dm_xtgl_fwdm");
         public string fwdmLbSave() => Save("dm_xtgl_fwdmlb");
         public string fwdmXmSave() => Save("dm_xtgl_fwdmxm");
         public string fwjgStatus() => Save("dm_xtgl_fwjg");
         public string fwdmHcStatus() => Save("dm_xtgl_fwdmhc");
         public string fwjgLoad() => Search("dm_xtgl_fwjg");
-        public string fwdmInitCheck() => Search("dm_xtgl_gmsfw");
+        public string fwdmInitCheck() => Search("dm_xtgl_fwdm");
     }
 }

@@ -7,8 +7,8 @@ namespace AppDmgl
     {
         public dm_xtgl_qjyl_artice(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string qjylArticeTree() => Tree("dm_xtgl_qjylartice");
-        public string qjylArticeSave() => Save("dm_xtgl_qjylartice");
-        public string qjylArticeDelete() => Delete("dm_xtgl_qjylartice");
+        public string qjylArticeTree() => Tree("dm_xtgl_qjyl_artice");
+        public string qjylArticeSave() => Save("dm_xtgl_qjyl_artice");
+        public string qjylArticeDelete() => Delete("dm_xtgl_qjyl_artice");
     }
 }

@@ -7,11 +7,11 @@ namespace AppDmgl
     {
         public dm_xtgl_wzhcxm(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string wzhcSearch() => Search("dm_xtgl_wzhc");
-        public string wzhcStatus() => Save("dm_xtgl_wzhc");
-        public string wzhcSave() => Save("dm_xtgl_wzhc");
-        public string wzhcRead() => Read("dm_xtgl_wzhc");
-        public string wzhcList() => Search("dm_xtgl_wzhc");
-        public string wzhcListLoad() => Search("dm_xtgl_wzhc");
+        public string wzhcSearch() => Search("dm_xtgl_wzhcxm");
+        public string wzhcStatus() => Save("dm_xtgl_wzhcxm");
+        public string wzhcSave() => Save("dm_xtgl_wzhcxm");
+        public string wzhcRead() => Read("dm_xtgl_wzhcxm");
+        public string wzhcList() => Search("dm_xtgl_wzhcxm");
+        public string wzhcListLoad() => Search("dm_xtgl_wzhcxm");
     }
 }

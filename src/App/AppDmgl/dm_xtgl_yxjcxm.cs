@@ -7,10 +7,10 @@ namespace AppDmgl
     {
         public dm_xtgl_yxjcxm(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string yxjcSearch() => Search("dm_xtgl_yxjc");
-        public string yxjcStatus() => Save("dm_xtgl_yxjc");
-        public string yxjcSave() => Save("dm_xtgl_yxjc");
-        public string yxjcRead() => Read("dm_xtgl_yxjc");
-        public string yxjcList() => Search("dm_xtgl_yxjc");
+        public string yxjcSearch() => Search("dm_xtgl_yxjcxm");
+        public string yxjcStatus() => Save("dm_xtgl_yxjcxm");
+        public string yxjcSave() => Save("dm_xtgl_yxjcxm");
+        public string yxjcRead() => Read("dm_xtgl_yxjcxm");
+        public string yxjcList() => Search("dm_xtgl_yxjcxm");
     }
 }

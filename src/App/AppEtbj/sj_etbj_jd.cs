@@ -244,7 +244,7 @@ namespace AppEtbj
         public string yyglCx() => Search("sj_etbj_yygl");
         public string yymxList() => Search("sj_etbj_yymx");
         public string yyxmBg() => Read("sj_etbj_yyxm");
-        public string hyjcxmTree() => Tree("dm_xtgl_hyjcxm");
+        public string hyjcxmTree() => Tree("sj_etbj_hyjcxm");
         public string hyjcxmMb() => Search("sj_etbj_hyjcxmmb");
         public string fwxmList() => Search("sj_etbj_fwxm");
         public string hyxmSave() => Save("sj_etbj_hyxm");

@@ -22,7 +22,7 @@ namespace AppEtbj
         public string JstjSave() => Save("sj_etbj_jstj");
         public string jstjRead() => Read("sj_etbj_jstj");
         public string DeleteJstj() => Count("sj_etbj_jtet", "dwid");
-        public string tjListSearch() => Search("sj_etbj_tj");
+        public string tjListSearch() => Search("sj_etbj_tjsj");
         public string tyySearch() => Search("sj_etbj_tyy");
         public string tjbgdSearch() => Search("sj_etbj_tjbgd");
         public string tjbgdPrint() => Read("sj_etbj_tjbgd");
@@ -38,7 +38,7 @@ namespace AppEtbj
         public string zxxxList() => Search("sj_etbj_zxxx");
         public string tyyRead() => Read("sj_etbj_tyy");
         public string tyyglDelete() => Delete("sj_etbj_tyygl");
-        public string zdlrEdit() => Save("dm_xtgl_zdlr");
+        public string zdlrEdit() => Save("sj_etbj_zdlr");
         public string tjjlSearch() => Search("sj_etbj_tjjl");
         public string yeyList() => Search("sj_etbj_yey");
         public string bjlxList() => Search("sj_etbj_bjlx");
@@ -54,6 +54,6 @@ namespace AppEtbj
         public string sljkzhtj() => Count("sj_etbj_sljkzh", "dwid");
         public string yeytjfxbg() => Count("sj_etbj_yey", "dwid");
         public string jbqdfxtj() => Count("sj_etbj_jbqd", "dwid");
-        public string yeytjfxbgXb() => Search("sj_etbj_yeytjfxbgxb");
+        public string yeytjfxbgXb() => Count("sj_etbj_yey", "dwid");
     }
 }

@@ -83,8 +83,8 @@ namespace AppHjyy
         public string qxeDelete() => Delete("sj_hjyy_qxe");
         public string photoSave() => Save("sj_hjyy_photo");
         public string photoLoad() => Search("sj_hjyy_photo");
-        public string YqysTjfxDtb() => Search("sj_hjyy_yqystjfxdtb");
-        public string HqbjTjfxDtb() => Search("sj_hjyy_hqbjtjfxdtb");
+        public string YqysTjfxDtb() => Count("sj_hjyy_yqys", "dwid");
+        public string HqbjTjfxDtb() => Count("sj_hjyy_hqbj", "dwid");
         public string updateHqbjGtbSingle() => Search("sj_hjyy_hqbjgtbsingle");
         public string updateYqysGtbSingle() => Search("sj_hjyy_yqysgtbsingle");
         public string HqbjTjb() => Count("sj_hjyy_hqbj", "dwid");
@@ -112,6 +112,6 @@ namespace AppHjyy
         public string ycsfdjSaveCallBack() => Save("sj_hjyy_ycsfdj");
         public string ycsfdjDelete() => Delete("sj_hjyy_ycsfdj");
         public string ycsfdjRead() => Read("sj_hjyy_ycsfdj");
-        public string getXtsz() => Read("dm_xtgl_xtsz");
+        public string getXtsz() => Read("sj_hjyy_xtsz");
     }
 }

@@ -21,7 +21,7 @@ namespace AppLafnb
         public string yzResult() => Search("sj_lafnb_yz");
         public string gtbSearch() => Search("sj_lafnb_gtb");
         public string djtzSearch() => Search("sj_lafnb_djtz");
-        public string archiveData() => Read("sj_lafnb_archive");
+        public string archiveData() => Read("sj_lafnb_jbzl");
         public string lafnbPrint() => Read("sj_lafnb_jbzl");
     }
 }

@@ -8,6 +8,6 @@ namespace AppYcf
         public sj_ycf_cfgzt_hs(HttpRequest request, object arg = null) : base(request, arg) { }
 
         public string cfzxDataLoad() => Search("sj_ycf_cfzxdata");
-        public string cfGztList() => Search("sj_ycf_cfgzt");
+        public string cfGztList() => Search("sj_ycf_cfgzt_hs");
     }
 }

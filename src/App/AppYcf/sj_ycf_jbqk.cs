@@ -13,7 +13,7 @@ namespace AppYcf
         public string ntInit() => Init("sj_ycf_nt");
         public string ntSaveCallBack() => Save("sj_ycf_nt");
         public string ntDelete() => Delete("sj_ycf_nt");
-        public string mzblPlay() => Speak(RecordText("sj_ycf_mzbl"));
+        public string mzblPlay() => Speak(RecordText("sj_ycf_cqjc"));
         public string tsqkSave() => Save("sj_ycf_tsqk");
     }
 }

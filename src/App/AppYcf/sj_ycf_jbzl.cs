@@ -20,6 +20,6 @@ namespace AppYcf
         public string ycfidLoadByKh() => Field("kh") == null ? Refuse("缺少卡号") : Newest("sj_ycf_jbzl");
         public string getLastYcfid() => Newest("sj_ycf_jbzl");
         public string bsxwInit() => Init("sj_ycf_bsxw");
-        public string mzblLoad() => Search("sj_ycf_mzbl");
+        public string mzblLoad() => Search("sj_ycf_cqjc");
     }
 }

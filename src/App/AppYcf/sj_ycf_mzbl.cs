@@ -7,7 +7,7 @@ namespace AppYcf
     {
         public sj_ycf_mzbl(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string mzblLoadPri() => Read("sj_ycf_mzbl");
-        public string mzblLoadPrint() => Read("sj_ycf_mzbl");
+        public string mzblLoadPri() => Read("sj_ycf_cqjc");
+        public string mzblLoadPrint() => Read("sj_ycf_cqjc");
     }
 }

@@ -10,7 +10,7 @@ namespace AppYcf
         public string tejhSave() => Save("sj_ycf_tejh");
         public string tejhRead() => Read("sj_ycf_tejh");
         public string tejhSearch() => Search("sj_ycf_tejh");
-        public string tejhLoadResult() => Search("sj_ycf_tejhload");
+        public string tejhLoadResult() => Search("sj_ycf_tejh");
         public string tejhTjfx() => Count("sj_ycf_tejh", "dwid");
         public string tejhzxDataLoad() => Search("sj_ycf_tejhzxdata");
     }
