@@ -105,7 +105,7 @@ namespace AppEtbj
         public string chd_hgxInit() => Init("sj_etbj_chd_hgx");
         public string chd_hgxdcSave() => Save("sj_etbj_chd_hgxdc");
         public string chd_hgxdcDelete() => Delete("sj_etbj_chd_hgxdc");
-        public string yexxdjZhcx() => Search("sj_etbj_yexxdj");
+        public string yexxdjZhcx() => Search("sj_etbj_jd");
         public string zqtyscx() => Search("sj_etbj_zqtys");
         public string xxbScZhcx() => Search("sj_etbj_xxbsc");
         public string xxbZdZhcx() => Search("sj_etbj_xxbzd");
