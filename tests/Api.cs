@@ -21,7 +21,12 @@ static class Api
 
     public static JObject Get(string path) => Text(client.GetAsync(path).Result);
 
-    static JObject Text(HttpResponseMessage response) => JObject.Parse(response.Content.ReadAsStringAsync().Result);
+    /// <summary>The reply's JSON object; a plain text or empty reply (void actions) as {"text": ...}.</summary>
+    static JObject Text(HttpResponseMessage response)
+    {
+        var text = response.Content.ReadAsStringAsync().Result;
+        return text.TrimStart().StartsWith("{") ? JObject.Parse(text) : new JObject { ["text"] = text };
+    }
 
     /// <summary>Posts and insists on code 0; returns data.</summary>
     public static JToken Ok(string path, params (string, string)[] fields)

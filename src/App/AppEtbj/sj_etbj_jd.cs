@@ -8,12 +8,12 @@ namespace AppEtbj
         public sj_etbj_jd(HttpRequest request, object arg = null) : base(request, arg) { }
 
         public string jzetListSearch() => Search("sj_etbj_jzet");
-        public string jzjlSaveCallBack() => Save("sj_fybj_jzjl");
-        public string jzjlDelete() => Delete("sj_fybj_jzjl");
+        public string jzjlSaveCallBack() => Save("sj_etbj_jzjl");
+        public string jzjlDelete() => Delete("sj_etbj_jzjl");
         public string yzPrintView() => Read("sj_etbj_yz");
         public string yzBgdPrintView() => Read("sj_etbj_yzbgd");
         public string etJkjcInit() => Init("sj_etbj_etjkjc");
-        public string jzjlInit() => Init("sj_fybj_jzjl");
+        public string jzjlInit() => Init("sj_etbj_jzjl");
         public string sznl() => Search("sj_etbj_sznl");
         public string jbzlSave() => Save("sj_etbj_jd");
         public string DeleteJbzl() => Delete("sj_etbj_jd");
@@ -25,8 +25,8 @@ namespace AppEtbj
         public string jtfsDelete() => Delete("sj_etbj_jtfs");
         public string jkjcSave() => Save("sj_etbj_jkjc");
         public string SaveGweza() => Save("sj_etbj_gweza");
-        public string yytzInit() => Init("sj_fybj_yytz");
-        public string yytzSaveCallBack() => Save("sj_fybj_yytz");
+        public string yytzInit() => Init("sj_etbj_yytz");
+        public string yytzSaveCallBack() => Save("sj_etbj_yytz");
         public string etbjBjzdTree() => Tree("sj_etbj_bjzd");
         public string readJkjc() => Read("sj_etbj_jkjc");
         public string jkjcGrid() => Search("sj_etbj_jkjc");
@@ -186,7 +186,7 @@ namespace AppEtbj
         public string pcffdm() => Search("sj_etbj_pcffdm");
         public string jbqddmcx() => Search("sj_etbj_jbqddm");
         public string cfxsecx() => Search("sj_etbj_cfxse");
-        public string yytzCx() => Search("sj_fybj_yytz");
+        public string yytzCx() => Search("sj_etbj_yytz");
         public string tjtjbSearch() => Search("sj_etbj_tjtjb");
         public string sljktzGl() => Search("sj_etbj_sljktzgl");
         public string sljkjd() => Search("sj_etbj_sljkjd");

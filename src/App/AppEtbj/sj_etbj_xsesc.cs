@@ -8,9 +8,9 @@ namespace AppEtbj
         public sj_etbj_xsesc(HttpRequest request, object arg = null) : base(request, arg) { }
 
         public string cxkListSearch() => Search("sj_etbj_cxk");
-        public string readCxkjl() => Read("sj_etbj_cxkjl");
+        public string readCxkjl() => Read("sj_etbj_cxk");
         public string readsyjg() => Read("sj_etbj_syjg");
-        public string xkdjSaveCallBack() => Save("sj_etbj_xkdj");
+        public string xkdjSaveCallBack() => Save("sj_etbj_cxk");
         public string cxkDelete() => Delete("sj_etbj_cxk");
         public string cxjlListSearch() => Search("sj_etbj_cxjl");
         public string readsfjl() => Read("sj_etbj_sfjl");
@@ -39,7 +39,7 @@ namespace AppEtbj
         public string yxeja() => State("sj_etbj_yxe", "已结案");
         public string cxkSearch() => Search("sj_etbj_cxk");
         public string yxeSearch() => Search("sj_etbj_yxe");
-        public string sfdjSearch() => Search("sj_lasc_sfdj");
+        public string sfdjSearch() => Search("sj_etbj_sfdj");
         public string cxkTjfx() => Count("sj_etbj_cxk", "dwid");
         public string bhgxkTjfx() => Count("sj_etbj_bhgxk", "dwid");
         public string kyyxeTjfx() => Count("sj_etbj_kyyxe", "dwid");

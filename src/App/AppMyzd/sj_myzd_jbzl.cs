@@ -10,8 +10,8 @@ namespace AppMyzd
         public string myzdGzt() => Search("sj_myzd_gzt");
         public string myzdJbzlSaveCallBack() => Save("sj_myzd_jbzl");
         public string myzdJbzlInit() => Init("sj_myzd_jbzl");
-        public string myzdJbqkInit() => Init("sj_ycf_jbqk");
-        public string myzdJbqkSave() => Save("sj_ycf_jbqk");
+        public string myzdJbqkInit() => Init("sj_myzd_jbqk");
+        public string myzdJbqkSave() => Save("sj_myzd_jbqk");
         public string myzdLcInit() => Init("sj_myzd_lc");
         public string zdlcSaveCallBack() => Save("sj_myzd_zdlc");
         public string myzdJaSave() => Save("sj_myzd_jbzl");
