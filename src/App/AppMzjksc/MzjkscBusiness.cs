@@ -49,16 +49,16 @@ namespace AppMzjksc
         public string AddMzjkscml() => Save("sj_mzjksc_ml");
         public string UpdateMzjkscml() => Save("sj_mzjksc_ml");
         public string DeleteMzjkscml() => Delete("sj_mzjksc_ml");
-        public string GetMzjkscmlPrimaryDirectory() => Read("sj_mzjksc_mlprimarydirectory");
-        public string GetMzjkscmlSecondaryDirectory() => Read("sj_mzjksc_mlsecondarydirectory");
+        public string GetMzjkscmlPrimaryDirectory() => Tree("sj_mzjksc_ml");
+        public string GetMzjkscmlSecondaryDirectory() => Search("sj_mzjksc_ml");
         public string AddMzjkscym() => Save("sj_mzjksc_ym");
         public string UpdateMzjkscym() => Save("sj_mzjksc_ym");
         public string DeleteMzjkscym() => Delete("sj_mzjksc_ym");
         public string GetMzjkscymList() => Search("sj_mzjksc_ym");
-        public string MzjkscRouterToMzjkscym() => Search("sj_mzjksc_mzjkscym");
-        public string ImgUpload() => Upload("sj_mzjksc_jbzl");
-        public string DeleteImg() => Delete("sj_mzjksc_img");
-        public string MzjkscRouterToMzjkscymList() => Search("sj_mzjksc_routertomzjkscym");
+        public string MzjkscRouterToMzjkscym() => Search("sj_mzjksc_ym");
+        public string ImgUpload() => Upload("sj_wx_img");
+        public string DeleteImg() => DeleteFile("sj_wx_img");
+        public string MzjkscRouterToMzjkscymList() => Search("sj_mzjksc_ym");
         public string MzjkscWechatInterface() => Save("sj_mzjksc_wechat");
     }
 }

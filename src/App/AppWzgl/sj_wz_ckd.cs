@@ -8,15 +8,15 @@ namespace AppWzgl
         public sj_wz_ckd(HttpRequest request, object arg = null) : base(request, arg) { }
 
         public string ckdInit() => Init("sj_wz_ckd");
-        public string ckdVal() => Exists("sj_wz_kcb");
+        public string ckdVal() => Exists("sj_wz_kcpd");
         public string ckdSaveCallBack() => Save("sj_wz_ckd");
         public string ckdStatus() => Save("sj_wz_ckd");
         public string ckdSearch() => Search("sj_wz_ckd");
-        public string kcbSearch() => Search("sj_wz_kcb");
-        public string kcbCheck() => Exists("sj_wz_kcb");
+        public string kcbSearch() => Search("sj_wz_kcpd");
+        public string kcbCheck() => Exists("sj_wz_kcpd");
         public string wzlzLzzx() => Count("sj_wz_ckd", "dwid");
         public string wzlzCkdPrint() => Read("sj_wz_lzckd");
-        public string kcwzList() => Search("sj_wz_kcwz");
+        public string kcwzList() => Search("sj_wz_kcpd");
         public string sltzSaveCallBack() => Save("sj_wz_sltz");
         public string kcpdTree() => Tree("sj_wz_kcpd");
         public string kcpdList() => Search("sj_wz_kcpd");

@@ -45,8 +45,8 @@ namespace AppYlfn
         public string DeleteYlfnSfjl() => Delete("sj_ylfn_sfjl");
         public string GetYcfJbzlBySfzhm() => Search("sj_ycf_jbzl");
         public string GetYlfnSfjlByDaid() => Search("sj_ylfn_sfjl");
-        public string ViewImg() => ViewFile("sj_ylfn_img");
-        public string DeleteImg() => DeleteFile("sj_ylfn_img");
+        public string ViewImg() => ViewFile("sj_wx_img");
+        public string DeleteImg() => DeleteFile("sj_wx_img");
         public string GetYlfnSfjlList() => Search("sj_ylfn_sfjl");
         public string GetYlfnTjfxData() => Count("sj_ylfn_jbzl", "dwid");
         public string GetYlfnZxData() => Count("sj_ylfn_jbzl", "dwid");
@@ -54,9 +54,9 @@ namespace AppYlfn
         public string YlfnWechatInterface() => Save("sj_ylfn_wechat");
         public string GetDwidByDqid() => Search("dm_xtgl_dwdm");
         public string GetDwInfoByDqid() => Search("dm_xtgl_dwdm");
-        public string GetWzkcList() => Search("sj_wz_kcb");
+        public string GetWzkcList() => Search("sj_wz_kcpd");
         public string GetWzkcFfInfoBySjid() => Search("sj_wz_ff");
-        public string GetWzkcInfoByKcid() => Search("sj_wz_kcb");
+        public string GetWzkcInfoByKcid() => Search("sj_wz_kcpd");
         public string Wzff() => Save("sj_wz_ff");
         public string GetYlfnJzwzffList() => Search("sj_wz_ff");
         public string SendCustomMessage() => Save("sj_message_send");
