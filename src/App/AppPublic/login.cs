@@ -13,7 +13,11 @@ namespace AppPublic
         public login(HttpRequest request, object arg = null) : base(request, arg) { }
 
         public static string loginRsaLoad() => Reply(new { xml = rsa.ToXmlString(false), modulus = Convert.ToBase64String(rsa.ExportParameters(false).Modulus), exponent = Convert.ToBase64String(rsa.ExportParameters(false).Exponent) });
-        public static string loginLoadXm(HttpRequest request) => new login(request).Run("dm_xtgl_dw_rydm", () => User("dlm", new login(request).Field("dlm")) is JObject user ? Reply(user["xm"]) : Refuse("用户不存在"));
+        public static string loginLoadXm(HttpRequest request)
+        {
+            var data = new login(request);
+            return data.Run("dm_xtgl_dw_rydm", () => User("dlm", data.Field("dlm")) is JObject user ? Reply(user["xm"]) : Refuse("用户不存在"));
+        }
         public string LoginSubmit() => Run("dm_xtgl_dw_rydm", () =>
         {
             if (Field("dlm") == null || Field("mm") == null) return Refuse("请输入登录名和密码");
