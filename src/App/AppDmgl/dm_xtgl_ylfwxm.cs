@@ -1,5 +1,6 @@
 using JGeneral;
 using Newtonsoft.Json.Linq;
+using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 
@@ -23,7 +24,9 @@ namespace AppDmgl
         public string infoListLoad() => Search("dm_xtgl_info");
         public string yyxmImgUpload() => Upload("dm_xtgl_yyxm");
         public string zxyyxmTags() => Save("dm_xtgl_ylfwxm");
-        public static string tagsDownload() => new dm_xtgl_ylfwxm(null).Run("dm_xtgl_ylfwxm", () =>
-            Reply(Select("dm_xtgl_ylfwxm", new JObject()).SelectMany(r => ((string)r["tags"] ?? "").Split(',')).Where(t => t != "").Distinct()));
+        public static string tagsDownload() => new dm_xtgl_ylfwxm(null).Run("dm_xtgl_ylfwxm", () => Reply(Tags(Select("dm_xtgl_ylfwxm", new JObject()))));
+
+        /// <summary>The distinct tags of records whose tags field is a comma-separated list (what zxyyxmTags saves).</summary>
+        public static IEnumerable<string> Tags(IEnumerable<JObject> records) => records.SelectMany(r => ((string)r["tags"] ?? "").Split(',')).Where(t => t != "").Distinct();
     }
 }

@@ -1,5 +1,6 @@
 using JGeneral;
 using Newtonsoft.Json.Linq;
+using AppDmgl;
 using System.Linq;
 using System.Web;
 
@@ -25,14 +26,14 @@ namespace AppInterFace
         public static string Hjyy_BZ_IO_LisAutoWrite(HttpRequest request) => new BzInterFace(request).Save("sj_hjyy_yz");
         public static string SetTags(string yhid, string dwid) => new BzInterFace(null).Run("sj_user_tags", () =>
         {
-            var tags = Select("dm_xtgl_ylfwxm", new JObject { ["dwid"] = dwid }).SelectMany(r => ((string)r["tags"] ?? "").Split(',')).Where(t => t != "").Distinct();
+            var tags = dm_xtgl_ylfwxm.Tags(Select("dm_xtgl_ylfwxm", new JObject { ["dwid"] = dwid }));
             var old = Select("sj_user_tags", new JObject { ["yhid"] = yhid }, 1).FirstOrDefault();
             return Reply(Write("sj_user_tags", new JObject { ["id"] = old?["id"], ["yhid"] = yhid, ["tags"] = new JArray(tags) }));
         });
         public static string AssetsRecommended(string yhid, string dwid) => new BzInterFace(null).Run("sj_user_assets", () =>
         {
             var tags = Select("sj_user_tags", new JObject { ["yhid"] = yhid }, 1).SelectMany(r => r["tags"].Values<string>()).ToList();
-            var articles = Select("dm_xtgl_qjyl_artice", new JObject()).Where(a => ((string)a["tags"] ?? "").Split(',').Intersect(tags).Any());
+            var articles = Select("dm_xtgl_qjyl_artice", new JObject()).Where(a => dm_xtgl_ylfwxm.Tags(new[] { a }).Intersect(tags).Any());
             return Reply(new JArray(articles.Select(a => Write("sj_user_assets", new JObject { ["yhid"] = yhid, ["wzid"] = a["id"] }))));
         });
     }

@@ -12,7 +12,11 @@ namespace AppPublic
     {
         public login(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public static string loginRsaLoad() => Reply(new { xml = rsa.ToXmlString(false), modulus = Convert.ToBase64String(rsa.ExportParameters(false).Modulus), exponent = Convert.ToBase64String(rsa.ExportParameters(false).Exponent) });
+        public static string loginRsaLoad()
+        {
+            var key = rsa.ExportParameters(false);
+            return Reply(new { xml = rsa.ToXmlString(false), modulus = Convert.ToBase64String(key.Modulus), exponent = Convert.ToBase64String(key.Exponent) });
+        }
         public static string loginLoadXm(HttpRequest request)
         {
             var data = new login(request);
