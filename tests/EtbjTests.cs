@@ -56,4 +56,19 @@ public class EtbjTests
         Assert.Equal(xm, (string)Api.Ok("Jtet/tjsjRead", ("id", id))["xm"]);
         Assert.Single(Api.Rows("Jtet/tjListSearch", ("xm", xm)));
     }
+
+    [Fact]
+    public void Queries_statistics_and_prints_read_what_the_saves_wrote()
+    {
+        var zu = Api.Unique("gwe");
+        Api.Ok("Etbj/SaveGweda", ("zu", zu), ("dwid", "g1"));
+        Api.Ok("Etbj/SaveGweda", ("zu", zu), ("dwid", "g1"));
+        Assert.Equal(2, Api.Rows("Etbj/gweZhcx", ("zu", zu)).Count);
+        Assert.Equal(2, (int)((JArray)Api.Ok("Etbj/gweglTjfx", ("zu", zu))).Single()["sl"]);
+        var tj = (string)Api.Ok("Etbj/JtfsSave", ("sg", "98"))["id"];
+        Assert.Equal("98", (string)Api.Ok("Etbj/tjbgdPrint", ("id", tj))["sg"]);
+        var jstj = (string)Api.Ok("Jtet/JstjSave", ("zu", zu))["id"];
+        Api.Ok("Jtet/DeleteJstj", ("id", jstj));
+        Assert.Equal(1, (int)Api.Post("Jtet/jstjRead", ("id", jstj))["code"]);
+    }
 }

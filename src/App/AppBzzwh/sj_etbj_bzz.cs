@@ -7,7 +7,7 @@ namespace AppBzzwh
     {
         public sj_etbj_bzz(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string GetBzzdList() => Search("sj_etbj_bzzd");
+        public string GetBzzdList() => Search("sj_etbj_bzz");
         public string AddBzzddz() => Save("sj_etbj_bzzddz");
         public string UpdateBzzddz() => Save("sj_etbj_bzzddz");
         public string DeleteBzzddz() => Delete("sj_etbj_bzzddz");
@@ -48,7 +48,7 @@ namespace AppBzzwh
         public string DisableHyjcmbmx() => State("sj_etbj_hyjcmbmx", "已禁用");
         public string DeleteHyjcmbmx() => Delete("sj_etbj_hyjcmbmx");
         public string GetHyjcmbmxList() => Search("sj_etbj_hyjcmbmx");
-        public string GetHyjcxmList() => Search("sj_etbj_hyjcxm");
+        public string GetHyjcxmList() => Search("dm_xtgl_hyjcxm");
         public string AddDxptzsk() => Save("sj_etbj_dxptzsk");
         public string UpdateDxptzsk() => Save("sj_etbj_dxptzsk");
         public string DeleteDxptzsk() => Delete("sj_etbj_dxptzsk");
@@ -56,8 +56,8 @@ namespace AppBzzwh
         public string GetDxptzskList() => Search("sj_etbj_dxptzsk");
         public string UpdateTjyysz() => Save("sj_etbj_tjyysz");
         public string GetTjyyszInfo() => Read("sj_etbj_tjyysz");
-        public string GetCyxmList() => Search("sj_etbj_cyxm");
-        public string GetPfffList() => Search("sj_etbj_pfff");
+        public string GetCyxmList() => Search("sj_etbj_bzz");
+        public string GetPfffList() => Search("sj_etbj_bzz");
         public string AddJtetyey() => Save("sj_etbj_jtetyey");
         public string UpdateJtetyey() => Save("sj_etbj_jtetyey");
         public string DeleteJtetyey() => Delete("sj_etbj_jtetyey");
@@ -72,7 +72,7 @@ namespace AppBzzwh
         public string DeleteJtetxj() => Delete("sj_etbj_jtetxj");
         public string GetJtetxjList() => Search("sj_etbj_jtetxj");
         public string ChangeJtetxj() => Save("sj_etbj_jtetxj");
-        public string GetEtjbzl() => Read("sj_etbj_etjbzl");
+        public string GetEtjbzl() => Read("sj_etbj_jd");
         public string AddSwbm() => Save("sj_etbj_swbm");
         public string UpdateSwbm() => Save("sj_etbj_swbm");
         public string DeleteSwbm() => Delete("sj_etbj_swbm");
@@ -85,7 +85,7 @@ namespace AppBzzwh
         public string UpdateTjsw() => Save("sj_etbj_tjsw");
         public string DeleteTjsw() => Delete("sj_etbj_tjsw");
         public string GetTjswList() => Search("sj_etbj_tjsw");
-        public string GetTjswnlList() => Search("sj_etbj_tjswnl");
+        public string GetTjswnlList() => Search("sj_etbj_tjsw");
         public string AddYhdy() => Save("sj_etbj_yhdy");
         public string UpdateYhdy() => Save("sj_etbj_yhdy");
         public string DeleteYhdy() => Delete("sj_etbj_yhdy");
@@ -101,9 +101,9 @@ namespace AppBzzwh
         public string InitYypj() => Init("sj_etbj_yypj");
         public string UpdateYypj() => Save("sj_etbj_yypj");
         public string GetYypjList() => Search("sj_etbj_yypj");
-        public string GetBsmList() => Search("sj_etbj_bsm");
-        public string GetQszzdsmList() => Search("sj_etbj_qszzdsm");
-        public string GetLgfyzbList() => Search("sj_etbj_lgfyzb");
-        public string GetFjrwzbList() => Search("sj_etbj_fjrwzb");
+        public string GetBsmList() => Search("sj_etbj_bzz");
+        public string GetQszzdsmList() => Search("sj_etbj_bzz");
+        public string GetLgfyzbList() => Search("sj_etbj_bzz");
+        public string GetFjrwzbList() => Search("sj_etbj_bzz");
     }
 }
