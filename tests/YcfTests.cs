@@ -63,4 +63,18 @@ public class YcfTests
         var id = (string)Api.Ok("Yysw/OnlineAppointment", ("sfzhm", sfzhm), ("yyrq", "2026-12-20"))["id"];
         Assert.NotNull(id);
     }
+
+    [Fact]
+    public void Work_list_statistic_print_and_status_callback_read_the_saved_women()
+    {
+        var zu = Api.Unique("ycf");
+        Api.Ok("Ycf/jbzlSaveCallBack", ("zu", zu), ("dwid", "y1"));
+        Api.Ok("Ycf/jbzlSaveCallBack", ("zu", zu), ("dwid", "y1"));
+        Assert.Equal(2, Api.Rows("Ycf/mzhsPaitenList", ("zu", zu)).Count);
+        Assert.Equal(2, (int)((JArray)Api.Ok("Ycf/wcbjgzqkTjfx", ("zu", zu))).Single()["sl"]);
+        var gw = (string)Api.Ok("Ycf/gwycfSaveCallBack", ("zu", zu), ("gwpf", "10"))["id"];
+        Assert.Single(Api.Rows("Ycf/gwtzSearch", ("zu", zu)));
+        Api.Ok("Ycf/gwycfJaCallBack", ("id", gw), ("zt", "已结案"));
+        Assert.Equal("已结案", (string)Api.Ok("Ycf/gwycfPrint", ("id", gw))["zt"]);
+    }
 }

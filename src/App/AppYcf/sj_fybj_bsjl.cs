@@ -7,6 +7,6 @@ namespace AppYcf
     {
         public sj_fybj_bsjl(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string bsjlGrid() => Search("sj_fybj_bsjl");
+        public string bsjlGrid() => Search("sj_fybj_yzjl");
     }
 }

@@ -8,6 +8,6 @@ namespace AppYcf
         public sj_fybj_jzjl_myddc(HttpRequest request, object arg = null) : base(request, arg) { }
 
         public string myddcSaveCallBack() => Save("sj_fybj_jzjl_myddc");
-        public string myzdcList() => Search("sj_fybj_myzdc");
+        public string myzdcList() => Search("sj_fybj_jzjl_myddc");
     }
 }

@@ -9,8 +9,8 @@ namespace AppYcf
 
         public string ksyyjzSave() => Save("sj_fybj_ksyyjz");
         public string ksyyjzCancle() => Delete("sj_fybj_ksyyjz");
-        public string ksyyjzNumber() => Search("sj_fybj_ksyyjznumber");
-        public string ksyyXmList() => Search("sj_fybj_ksyyxm");
+        public string ksyyjzNumber() => Search("sj_fybj_ksyyjz");
+        public string ksyyXmList() => Search("sj_fybj_ksyyjz");
         public string ksyyJzList() => Search("sj_fybj_ksyyjz");
     }
 }

@@ -7,7 +7,7 @@ namespace AppYcf
     {
         public sj_fybj_tzxx(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string tzxxStatusCallBack() => Save("sj_fybj_tzxxstatuscall");
+        public string tzxxStatusCallBack() => Save("sj_fybj_tzxx");
         public string tzxxListLoad() => Search("sj_fybj_tzxx");
     }
 }

@@ -9,12 +9,12 @@ namespace AppYcf
 
         public string yzjlDeleteCallBack() => Delete("sj_fybj_yzjl");
         public string yzjlGrid() => Search("sj_fybj_yzjl");
-        public string yzjlPhotoSaveCallBack() => Save("sj_fybj_yzjlphoto");
+        public string yzjlPhotoSaveCallBack() => Save("sj_fybj_yzjl");
         public string yzjlSaveCallback() => Save("sj_fybj_yzjl");
         public string yzjlPrintView() => Read("sj_fybj_yzjl");
-        public string sqdPrintView() => Read("sj_fybj_sqd");
-        public string yzPrintView() => Read("sj_fybj_yz");
-        public string yzBgdPrintView() => Read("sj_fybj_yzbgd");
+        public string sqdPrintView() => Read("sj_fybj_yzjl");
+        public string yzPrintView() => Read("sj_fybj_yzjl");
+        public string yzBgdPrintView() => Read("sj_fybj_yzjl");
         public string yzzxSaveCallBack() => Save("sj_fybj_yzzx");
         public string yzzxInit() => Init("sj_fybj_yzzx");
         public string yzzxSearch() => Search("sj_fybj_yzzx");

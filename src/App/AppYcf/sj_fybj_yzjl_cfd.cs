@@ -7,6 +7,6 @@ namespace AppYcf
     {
         public sj_fybj_yzjl_cfd(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string cfdPrint() => Read("sj_fybj_yzjl_cfd");
+        public string cfdPrint() => Read("sj_fybj_yzjl");
     }
 }

@@ -7,7 +7,7 @@ namespace AppYcf
     {
         public sj_ycf_cfgzt_hs(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string cfzxDataLoad() => Search("sj_ycf_cfzxdata");
-        public string cfGztList() => Search("sj_ycf_cfgzt_hs");
+        public string cfzxDataLoad() => Search("sj_ycf_ck_fmdj");
+        public string cfGztList() => Search("sj_ycf_ck_fmdj");
     }
 }

@@ -9,7 +9,7 @@ namespace AppYcf
 
         public string ccjlInit() => Init("sj_ycf_ck_ccjl");
         public string ccjlSaveCallBack() => Save("sj_ycf_ck_ccjl");
-        public string jjjlSaveCallBack() => Save("sj_ycf_jjjl");
+        public string jjjlSaveCallBack() => Save("sj_ycf_ck_ccjl_jjjl");
         public string ccjlDelete() => Delete("sj_ycf_ck_ccjl");
     }
 }

@@ -10,6 +10,6 @@ namespace AppYcf
         public string fmdjDataLoad() => Search("sj_ycf_ck_fmdj");
         public string fmdjSearch() => Search("sj_ycf_ck_fmdj");
         public string wjqkSaveCallBack() => Save("sj_ycf_wjqk");
-        public string wjqkDataLoad() => Search("sj_ycf_wjqkdata");
+        public string wjqkDataLoad() => Search("sj_ycf_wjqk");
     }
 }

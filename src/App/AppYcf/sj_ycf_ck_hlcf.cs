@@ -11,7 +11,7 @@ namespace AppYcf
         public string hlcfSaveCallBack() => Save("sj_ycf_ck_hlcf");
         public string HlcfLoad() => Search("sj_ycf_ck_hlcf");
         public string hlcfSearch() => Search("sj_ycf_ck_hlcf");
-        public string hlcsDelete() => Delete("sj_ycf_hlcs");
+        public string hlcsDelete() => Delete("sj_ycf_ck_hlcf");
         public string hlcfDeleteCallBack() => Delete("sj_ycf_ck_hlcf");
     }
 }

@@ -7,6 +7,6 @@ namespace AppYcf
     {
         public sj_ycf_ck_hljl_crl(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string crlDelete() => Delete("sj_ycf_ck_hljl_crl");
+        public string crlDelete() => Delete("sj_ycf_ck_hljl");
     }
 }

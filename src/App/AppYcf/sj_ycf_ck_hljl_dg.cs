@@ -7,6 +7,6 @@ namespace AppYcf
     {
         public sj_ycf_ck_hljl_dg(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string dgDelete() => Delete("sj_ycf_ck_hljl_dg");
+        public string dgDelete() => Delete("sj_ycf_ck_hljl");
     }
 }

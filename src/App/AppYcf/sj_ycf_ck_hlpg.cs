@@ -12,6 +12,6 @@ namespace AppYcf
         public string hlpgDeleteCallBack() => Delete("sj_ycf_ck_hlpg");
         public string FxpgInit() => Init("sj_ycf_fxpg");
         public string hlpgSaveCallBack() => Save("sj_ycf_ck_hlpg");
-        public string PgbLoad() => Search("sj_ycf_pgb");
+        public string PgbLoad() => Search("sj_ycf_fxpg");
     }
 }

@@ -8,8 +8,8 @@ namespace AppYcf
         public sj_ycf_ck_hlpg_nmyc(HttpRequest request, object arg = null) : base(request, arg) { }
 
         public string nmycSaveCallBack() => Save("sj_ycf_ck_hlpg_nmyc");
-        public string nmycShCallBack() => Save("sj_ycf_nmycshcall");
-        public string nmycJcCallBack() => Save("sj_ycf_nmycjccall");
+        public string nmycShCallBack() => Save("sj_ycf_ck_hlpg_nmyc");
+        public string nmycJcCallBack() => Save("sj_ycf_ck_hlpg_nmyc");
         public string nmycInit() => Init("sj_ycf_ck_hlpg_nmyc");
         public string nmycSearch() => Search("sj_ycf_ck_hlpg_nmyc");
         public string nmycDeleteCallBack() => Delete("sj_ycf_ck_hlpg_nmyc");

@@ -7,6 +7,6 @@ namespace AppYcf
     {
         public sj_ycf_ck_pgb_bi(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string biDelete() => Delete("sj_ycf_ck_pgb_bi");
+        public string biDelete() => Delete("sj_ycf_fxpg");
     }
 }

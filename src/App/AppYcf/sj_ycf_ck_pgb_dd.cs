@@ -7,6 +7,6 @@ namespace AppYcf
     {
         public sj_ycf_ck_pgb_dd(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string ddDelete() => Delete("sj_ycf_ck_pgb_dd");
+        public string ddDelete() => Delete("sj_ycf_fxpg");
     }
 }

@@ -7,6 +7,6 @@ namespace AppYcf
     {
         public sj_ycf_ck_pgb_dg(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string dgpgDelete() => Delete("sj_ycf_dgpg");
+        public string dgpgDelete() => Delete("sj_ycf_fxpg");
     }
 }

@@ -7,6 +7,6 @@ namespace AppYcf
     {
         public sj_ycf_ck_pgb_tt(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string ttDelete() => Delete("sj_ycf_ck_pgb_tt");
+        public string ttDelete() => Delete("sj_ycf_fxpg");
     }
 }

@@ -7,6 +7,6 @@ namespace AppYcf
     {
         public sj_ycf_ck_pgb_vte(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string vteDelete() => Delete("sj_ycf_ck_pgb_vte");
+        public string vteDelete() => Delete("sj_ycf_fxpg");
     }
 }

@@ -7,6 +7,6 @@ namespace AppYcf
     {
         public sj_ycf_ck_pgb_yc(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string ycDelete() => Delete("sj_ycf_ck_pgb_yc");
+        public string ycDelete() => Delete("sj_ycf_fxpg");
     }
 }

@@ -9,7 +9,7 @@ namespace AppYcf
 
         public string xseInit() => Init("sj_ycf_xse");
         public string xseSaveCallBack() => Save("sj_ycf_xse");
-        public string csrkSearch() => Search("sj_ycf_csrk");
+        public string csrkSearch() => Search("sj_ycf_xse");
         public string xseDeleteCallBack() => Delete("sj_ycf_xse");
         public string dcstzLoad() => Search("sj_ycf_dcstz");
         public string dcstzSaveCallBack() => Save("sj_ycf_dcstz");

@@ -9,9 +9,9 @@ namespace AppYcf
 
         public string yszdHistory() => Search("sj_ycf_ck_yszd");
         public string yszdInit() => Init("sj_ycf_ck_yszd");
-        public string yszdCallBack() => Save("sj_ycf_yszdcall");
+        public string yszdCallBack() => Save("sj_ycf_ck_yszd");
         public string yzjlHistory() => Search("sj_fybj_yzjl");
-        public string patientYszdLoad() => Search("sj_ycf_patientyszd");
+        public string patientYszdLoad() => Search("sj_ycf_ck_yszd");
         public string yszdDeleteCallBack() => Delete("sj_ycf_ck_yszd");
     }
 }

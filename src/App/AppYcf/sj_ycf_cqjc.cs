@@ -9,7 +9,7 @@ namespace AppYcf
 
         public string cqjcSaveCallBack() => Save("sj_ycf_cqjc");
         public string cqjcChart() => Count("sj_ycf_cqjc", "dwid");
-        public string mzdjbSearch() => Search("sj_ycf_mzdjb");
+        public string mzdjbSearch() => Search("sj_ycf_cqjc");
         public string cqjcData() => Read("sj_ycf_cqjc");
         public string cqjcInit() => Init("sj_ycf_cqjc");
         public string yytzInfo() => Read("sj_fybj_yytz");

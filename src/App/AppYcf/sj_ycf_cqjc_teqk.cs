@@ -7,6 +7,6 @@ namespace AppYcf
     {
         public sj_ycf_cqjc_teqk(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string teqkDelete() => Delete("sj_ycf_cqjc_teqk");
+        public string teqkDelete() => Delete("sj_ycf_cqjc");
     }
 }

@@ -12,8 +12,8 @@ namespace AppYcf
         public string csczZhcx() => Search("sj_ycf_cscz");
         public string csczTjfx() => Count("sj_ycf_cscz", "dwid");
         public string csczSearch() => Search("sj_ycf_cscz");
-        public string csczBgd() => Search("sj_ycf_csczbgd");
-        public string cszxDataLoad() => Search("sj_ycf_cszxdata");
+        public string csczBgd() => Search("sj_ycf_cscz");
+        public string cszxDataLoad() => Search("sj_ycf_cscz");
         public string csczDelete() => Delete("sj_ycf_cscz");
     }
 }

@@ -7,12 +7,12 @@ namespace AppYcf
     {
         public sj_ycf_gwycf_gltz(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string gwgltzPlcl() => Search("sj_ycf_gwgltzplcl");
-        public string gwglzdPlcl() => Search("sj_ycf_gwglzdplcl");
+        public string gwgltzPlcl() => Search("sj_ycf_gwtzzd");
+        public string gwglzdPlcl() => Search("sj_ycf_gwtzzd");
         public string gwtzZdSearch() => Search("sj_ycf_gwtzzd");
         public string gwtzZdStatus() => Save("sj_ycf_gwtzzd");
         public string gwtzDdSearch() => Search("sj_ycf_gwtzdd");
         public string gwtzDdList() => Search("sj_ycf_gwtzdd");
-        public string ddjlStatus() => Save("sj_ycf_ddjl");
+        public string ddjlStatus() => Save("sj_ycf_gwtzdd");
     }
 }

@@ -9,7 +9,7 @@ namespace AppYcf
 
         public string gpclSaveCallback() => Save("sj_ycf_gpcl");
         public string gpclInit() => Init("sj_ycf_gpcl");
-        public string mzzxDataLoad() => Search("sj_ycf_mzzxdata");
+        public string mzzxDataLoad() => Search("sj_ycf_cqjc");
         public string ntInit() => Init("sj_ycf_nt");
         public string ntSaveCallBack() => Save("sj_ycf_nt");
         public string ntDelete() => Delete("sj_ycf_nt");

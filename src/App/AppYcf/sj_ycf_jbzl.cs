@@ -15,7 +15,7 @@ namespace AppYcf
         public string bsxwSaveCallBack() => Save("sj_ycf_bsxw");
         public string sbscSaveCallBack() => Save("sj_ycf_sbsc");
         public string jbzlSearch() => Search("sj_ycf_jbzl");
-        public string jbzlZzrsCallBack() => Save("sj_ycf_jbzlzzrscall");
+        public string jbzlZzrsCallBack() => Save("sj_ycf_jbzl");
         public string sbscInit() => Init("sj_ycf_sbsc");
         public string ycfidLoadByKh() => Field("kh") == null ? Refuse("缺少卡号") : Newest("sj_ycf_jbzl");
         public string getLastYcfid() => Newest("sj_ycf_jbzl");

@@ -7,7 +7,7 @@ namespace AppYcf
     {
         public sj_ycf_mzgzt_ys(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string yzInit() => Init("sj_ycf_yz");
+        public string yzInit() => Init("sj_fybj_yzjl");
         public string jzjlList() => Search("sj_fybj_jzjl");
     }
 }

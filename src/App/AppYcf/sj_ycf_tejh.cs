@@ -12,6 +12,6 @@ namespace AppYcf
         public string tejhSearch() => Search("sj_ycf_tejh");
         public string tejhLoadResult() => Search("sj_ycf_tejh");
         public string tejhTjfx() => Count("sj_ycf_tejh", "dwid");
-        public string tejhzxDataLoad() => Search("sj_ycf_tejhzxdata");
+        public string tejhzxDataLoad() => Search("sj_ycf_tejh");
     }
 }
