@@ -74,4 +74,15 @@ public class XtglTests
         Api.Ok("Xtgl/zxyyxmTags", ("mc", "产检"), ("tags", tag + ",孕期"));
         Assert.Contains(tag, ((JArray)Api.Get("Xtgl/tagsDownload")["data"]).Values<string>());
     }
+
+    [Fact]
+    public void Department_list_and_menu_tree_load_what_Xtgl_saved()
+    {
+        var zu = Api.Unique("ks");
+        Api.Ok("Xtgl/bmksSave", ("zu", zu), ("ksmc", "产科"));
+        Assert.Equal("产科", (string)Api.Rows("Xtgl/ksListLoad", ("zu", zu)).Single()["ksmc"]);
+        var menu = (string)Api.Ok("Xtgl/TreeSave", ("zu", zu), ("mc", "系统"))["id"];
+        Api.Ok("Xtgl/TreeSave", ("zu", zu), ("mc", "菜单"), ("sjid", menu));
+        Assert.Equal("菜单", (string)((JArray)Api.Ok("Xtgl/TreeLoad", ("zu", zu))).Single()["children"].Single()["mc"]);
+    }
 }

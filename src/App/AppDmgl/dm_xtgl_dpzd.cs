@@ -8,10 +8,10 @@ namespace AppDmgl
         public dm_xtgl_dpzd(HttpRequest request, object arg = null) : base(request, arg) { }
 
         public string dpzdTreeLoad() => Tree("dm_xtgl_dpzd");
-        public string dpzdGridLoad() => Search("dm_xtgl_dpzdgrid");
-        public string dpzdLbSave() => Save("dm_xtgl_dpzdlb");
+        public string dpzdGridLoad() => Search("dm_xtgl_dpzdmx");
+        public string dpzdLbSave() => Save("dm_xtgl_dpzd");
         public string dpzdMxSave() => Save("dm_xtgl_dpzdmx");
         public string dpzdStatus() => Save("dm_xtgl_dpzd");
-        public string dpzdDataLoad() => Search("dm_xtgl_dpzddata");
+        public string dpzdDataLoad() => Search("dm_xtgl_dpzdmx");
     }
 }

@@ -12,6 +12,6 @@ namespace AppDmgl
         public string dwrydmStatus() => Save("dm_xtgl_dw_rydm");
         public string dwrydmRead() => Read("dm_xtgl_dw_rydm");
         public string dwrydmSave() => Save("dm_xtgl_dw_rydm");
-        public string dwryBindCheck() => Search("dm_xtgl_dwrybind");
+        public string dwryBindCheck() => Search("dm_xtgl_dw_rydm");
     }
 }

@@ -16,8 +16,8 @@ namespace AppDmgl
         public string dwdmRead() => Read("dm_xtgl_dwdm");
         public string dwdmSave() => Save("dm_xtgl_dwdm");
         public string dwdmStatus() => Save("dm_xtgl_dwdm");
-        public string dwywmkLoad() => Search("dm_xtgl_dwywmk");
-        public string gldwLoad() => Search("dm_xtgl_gldw");
+        public string dwywmkLoad() => Search("dm_xtgl_cd");
+        public string gldwLoad() => Search("dm_xtgl_dwdm");
         public string dwdmLoadByCode() => Search("dm_xtgl_dwdm");
         public string dwdmQrCode() => Run("dm_xtgl_dwdm", () =>
         {
@@ -30,19 +30,19 @@ namespace AppDmgl
         public string ksdmSearch() => Search("dm_xtgl_ksdm");
         public string ksdmSave() => Save("dm_xtgl_ksdm");
         public string ksdmStatus() => Save("dm_xtgl_ksdm");
-        public string ksywmkLoad() => Search("dm_xtgl_ksywmk");
-        public string ksListLoad() => Search("dm_xtgl_ks");
+        public string ksywmkLoad() => Search("dm_xtgl_cd");
+        public string ksListLoad() => Search("dm_xtgl_ksdm");
         public string dwtgTree() => Tree("dm_xtgl_dwtg");
         public string dwtgSave() => Save("dm_xtgl_dwtg");
         public string dwtgStatus() => Save("dm_xtgl_dwtg");
         public string dwdmLoadByXzjb() => Search("dm_xtgl_dwdm");
         public string ksyyInit() => Init("dm_xtgl_ksyy");
         public string ksyySave() => Save("dm_xtgl_ksyy");
-        public string ksyyxmDelete() => Delete("dm_xtgl_ksyyxm");
+        public string ksyyxmDelete() => Delete("dm_xtgl_ksyy");
         public string ksyyListLoad() => Search("dm_xtgl_ksyy");
         public string dwdmLoadHisBmks() => Search("dm_xtgl_dwdm");
-        public string rydmLoaDHisDoc() => Read("dm_xtgl_rydm");
+        public string rydmLoaDHisDoc() => Read("dm_xtgl_dw_rydm");
         public string hisLinkSave() => Save("dm_xtgl_hislink");
-        public string dwdmWorkerLoad() => Search("dm_xtgl_dwdmworker");
+        public string dwdmWorkerLoad() => Search("dm_xtgl_dw_rydm");
     }
 }

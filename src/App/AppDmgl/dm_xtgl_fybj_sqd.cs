@@ -10,7 +10,7 @@ namespace AppDmgl
         public string SqdTreeLoad() => Tree("dm_xtgl_fybj_sqd");
         public string SqdSave() => Save("dm_xtgl_fybj_sqd");
         public string SqdDelete() => Delete("dm_xtgl_fybj_sqd");
-        public string SqdMxDelete() => Delete("dm_xtgl_sqdmx");
-        public string SqdMxList() => Search("dm_xtgl_sqdmx");
+        public string SqdMxDelete() => Delete("dm_xtgl_fybj_sqd");
+        public string SqdMxList() => Search("dm_xtgl_fybj_sqd");
     }
 }

@@ -12,10 +12,10 @@ namespace AppDmgl
         public string fwdmInit() => Init("dm_xtgl_fwdm");
         public string fwdmCopy() => Copy("dm_xtgl_fwdm");
         public string fwdmStatus() => Save("dm_xtgl_fwdm");
-        public string fwdmLbSave() => Save("dm_xtgl_fwdmlb");
-        public string fwdmXmSave() => Save("dm_xtgl_fwdmxm");
+        public string fwdmLbSave() => Save("dm_xtgl_fwdm");
+        public string fwdmXmSave() => Save("dm_xtgl_fwdm");
         public string fwjgStatus() => Save("dm_xtgl_fwjg");
-        public string fwdmHcStatus() => Save("dm_xtgl_fwdmhc");
+        public string fwdmHcStatus() => Save("dm_xtgl_fwdm");
         public string fwjgLoad() => Search("dm_xtgl_fwjg");
         public string fwdmInitCheck() => Search("dm_xtgl_fwdm");
     }

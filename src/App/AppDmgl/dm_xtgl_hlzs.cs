@@ -7,8 +7,8 @@ namespace AppDmgl
     {
         public dm_xtgl_hlzs(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string hlzdDataLoad() => Search("dm_xtgl_hlzddata");
-        public string hlzsDataLoad() => Search("dm_xtgl_hlzsdata");
-        public string hlzsInit() => Init("dm_xtgl_hlzs");
+        public string hlzdDataLoad() => Search("dm_zsk");
+        public string hlzsDataLoad() => Search("dm_zsk");
+        public string hlzsInit() => Init("dm_zsk");
     }
 }

@@ -12,6 +12,6 @@ namespace AppDmgl
         public string printParameInit() => Init("dm_xtgl_printparame");
         public string printParameSave() => Save("dm_xtgl_printparame");
         public string printParameCopy() => Copy("dm_xtgl_printparame");
-        public string printOtherLoad() => Search("dm_xtgl_other");
+        public string printOtherLoad() => Search("dm_xtgl_printparame");
     }
 }

@@ -17,6 +17,6 @@ namespace AppDmgl
         public string sysmSearch() => Search("dm_xtgl_sysm");
         public string sysmUpload() => Upload("dm_xtgl_sysm");
         public string sysmDelete() => Delete("dm_xtgl_sysm");
-        public string sysmUpdateXh() => Search("dm_xtgl_sysmupdatexh");
+        public string sysmUpdateXh() => Save("dm_xtgl_sysm");
     }
 }

@@ -10,8 +10,8 @@ namespace AppDmgl
         public string jsTreeLoad() => Tree("dm_xtgl_qxgl_js");
         public string jsStatus() => Save("dm_xtgl_qxgl_js");
         public string jsSave() => Save("dm_xtgl_qxgl_js");
-        public string jsmkLoad() => Search("dm_xtgl_jsmk");
-        public string dxlbLoad() => Search("dm_xtgl_dxlb");
+        public string jsmkLoad() => Search("dm_xtgl_czqx");
+        public string dxlbLoad() => Search("dm_xtgl_qxgl_dxlb");
         public string czqxSave() => Save("dm_xtgl_czqx");
     }
 }

@@ -15,6 +15,6 @@ namespace AppDmgl
         public string zzSave() => Save("dm_xtgl_zz");
         public string zzDelete() => Delete("dm_xtgl_zz");
         public string rtbwDelete() => Delete("dm_xtgl_rtbw");
-        public string rtbwPointDelete() => Delete("dm_xtgl_rtbwpoint");
+        public string rtbwPointDelete() => Delete("dm_xtgl_rtbw");
     }
 }

@@ -11,8 +11,8 @@ namespace AppDmgl
         public string xzdqStatus() => Save("dm_xtgl_xzdq");
         public string xzdqSave() => Save("dm_xtgl_xzdq");
         public string xzdqRead() => Read("dm_xtgl_xzdq");
-        public string pqyyTree() => Tree("dm_xtgl_pqyy");
-        public string pqdwLoad() => Search("dm_xtgl_pqdw");
+        public string pqyyTree() => Tree("dm_xtgl_xqdw");
+        public string pqdwLoad() => Search("dm_xtgl_dwdm");
         public string xqdwSave() => Save("dm_xtgl_xqdw");
     }
 }

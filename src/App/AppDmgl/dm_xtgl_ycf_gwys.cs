@@ -12,7 +12,7 @@ namespace AppDmgl
         public string gwysStatus() => Save("dm_xtgl_ycf_gwys");
         public string gwysSave() => Save("dm_xtgl_ycf_gwys");
         public string gwysRead() => Read("dm_xtgl_ycf_gwys");
-        public string gwysNodeCreate() => Save("dm_xtgl_gwysnode");
-        public string gwysHcYsCallBack() => Save("dm_xtgl_gwyshcyscall");
+        public string gwysNodeCreate() => Save("dm_xtgl_ycf_gwys");
+        public string gwysHcYsCallBack() => Save("dm_xtgl_ycf_gwys");
     }
 }

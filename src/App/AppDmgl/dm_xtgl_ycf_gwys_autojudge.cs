@@ -7,6 +7,6 @@ namespace AppDmgl
     {
         public dm_xtgl_ycf_gwys_autojudge(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string autojudgeSearch() => Search("dm_xtgl_ycf_gwys_autojudge");
+        public string autojudgeSearch() => Search("dm_xtgl_ycf_gwys");
     }
 }

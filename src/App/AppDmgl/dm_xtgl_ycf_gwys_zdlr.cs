@@ -7,6 +7,6 @@ namespace AppDmgl
     {
         public dm_xtgl_ycf_gwys_zdlr(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string gwysZdlrDelete() => Delete("dm_xtgl_gwyszdlr");
+        public string gwysZdlrDelete() => Delete("dm_xtgl_ycf_gwys");
     }
 }

@@ -9,7 +9,7 @@ namespace AppDmgl
 
         public string yfxxRead() => Read("dm_xtgl_yfxx");
         public string yfxxSave() => Save("dm_xtgl_yfxx");
-        public string yfxxImgDelete() => Delete("dm_xtgl_yfxximg");
+        public string yfxxImgDelete() => Delete("dm_xtgl_yfxx");
         public string yfxxKsload() => Search("dm_xtgl_yfxx");
         public string yfxxGroupRead() => Read("dm_xtgl_yfxxgroup");
         public string yfxxGroupBind() => Save("dm_xtgl_yfxxgroup");

@@ -14,10 +14,10 @@ namespace AppDmgl
         public string fwxmGrid() => Search("dm_xtgl_ylfwxm");
         public string fwxmStatus() => Save("dm_xtgl_ylfwxm");
         public string fwxmSave() => Save("dm_xtgl_ylfwxm");
-        public string fwxmTreeList() => Search("dm_xtgl_fwxmtree");
+        public string fwxmTreeList() => Tree("dm_xtgl_ylfwxm");
         public string zxyyxmTree() => Tree("dm_xtgl_zxyyxm");
         public string zxyyxmSave() => Save("dm_xtgl_zxyyxm");
-        public string zxyyxmmxSave() => Save("dm_xtgl_zxyyxmmx");
+        public string zxyyxmmxSave() => Save("dm_xtgl_zxyyxm");
         public string zxyyxmState() => Save("dm_xtgl_zxyyxm");
         public string infoSave() => Save("dm_xtgl_info");
         public string infoDelete() => Delete("dm_xtgl_info");

@@ -11,7 +11,7 @@ namespace AppDmgl
         public string zdlrGrid() => Search("dm_xtgl_zdlr");
         public string zdlrStatus() => Save("dm_xtgl_zdlr");
         public string zdlrSave() => Save("dm_xtgl_zdlr");
-        public string zdlrLbList() => Search("dm_xtgl_zdlrlb");
+        public string zdlrLbList() => Search("dm_xtgl_sjzdlb");
         public string zdlrTreeLoad() => Tree("dm_xtgl_zdlr");
     }
 }

@@ -10,7 +10,7 @@ namespace AppDmgl
         public string zskSearch() => Search("dm_zsk");
         public string zskSave() => Save("dm_zsk");
         public string zskState() => Save("dm_zsk");
-        public string zskInfoState() => Save("dm_zsk_info");
+        public string zskInfoState() => Save("dm_zsk");
         public static string zskFileUpload(HttpRequest request) => new dm_zsk(request).Upload("dm_zsk");
         public string zskGroupList() => Search("dm_zsk_group");
         public string zskGroupState() => Save("dm_zsk_group");

@@ -14,7 +14,7 @@ namespace AppPublic
         public string pubYlfwxmLoad() => Search("dm_xtgl_ylfwxm");
         public string pubYzLoad() => Search("dm_xtgl_yzdm");
         public string pubYzRow() => Read("dm_xtgl_yzdm");
-        public string pubJzmbRow() => Read("dm_xtgl_template");
+        public string pubJzmbRow() => Read("dm_xtgl_chkf");
         public string pubYzsdRow() => Read("dm_xtgl_yzdm");
         public string userReg() => Save("dm_xtgl_dw_rydm");
         public string ioMsgSendCallBack() => Save("sj_message_send");

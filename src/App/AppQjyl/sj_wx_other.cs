@@ -22,15 +22,15 @@ namespace AppQjyl
         public string qjylMessageTempSearch() => Search("sj_wx_qjylmessagetemp");
         public string qjylMessageTempSave() => Save("sj_wx_qjylmessagetemp");
         public string qjylMessageTempStatus() => Save("sj_wx_qjylmessagetemp");
-        public string qjylGlzx() => Search("sj_wx_qjylglzx");
-        public string qjylMessageSendList() => Search("sj_wx_qjylmessagesend");
-        public string qjylOrderSearch() => Search("sj_wx_qjylorder");
-        public string qjylYyjcLbInit() => Init("sj_wx_qjylyyjclb");
+        public string qjylGlzx() => Search("sj_wx_qjylmessagetemp");
+        public string qjylMessageSendList() => Search("sj_message_send");
+        public string qjylOrderSearch() => Search("sj_wx_qjylyyjc");
+        public string qjylYyjcLbInit() => Init("sj_wx_qjylyyjc");
         public string qjylYyjcTree() => Tree("sj_wx_qjylyyjc");
         public string qjylYyjcRead() => Read("sj_wx_qjylyyjc");
         public string qjylYyjcStatus() => Save("sj_wx_qjylyyjc");
         public string qjylYyjcSave() => Save("sj_wx_qjylyyjc");
-        public string qjylYyjcMxSave() => Save("sj_wx_qjylyyjcmx");
+        public string qjylYyjcMxSave() => Save("sj_wx_qjylyyjc");
         public string qjylYyjcAutoCreate() => Run("sj_wx_qjylyyjc", () =>
         {
             if (!DateTime.TryParse(Field("ksrq"), out var day) || !DateTime.TryParse(Field("jsrq"), out var end)) return Refuse("请输入开始和结束日期");
@@ -45,6 +45,6 @@ namespace AppQjyl
             return Reply(slots);
         });
         public string qjylYyjcSearch() => Search("sj_wx_qjylyyjc");
-        public string qjylYyjcQdStatus() => Save("sj_wx_qjylyyjcqd");
+        public string qjylYyjcQdStatus() => Save("sj_wx_qjylyyjc");
     }
 }
