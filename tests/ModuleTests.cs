@@ -70,4 +70,16 @@ public class ModuleTests
         Api.Ok("Gzzd/DeleteGzzdJl", ("id", id));
         Assert.Empty(Api.Rows("Gzzd/GetGzzdJlList", ("mc", mc)));
     }
+
+    [Fact]
+    public void Jhsy_statistic_and_Hjyy_tree_read_what_their_saves_wrote()
+    {
+        var zu = Api.Unique("jh");
+        Api.Ok("Jhsy/Save", ("zu", zu), ("dwid", "j2"));
+        Api.Ok("Jhsy/Save", ("zu", zu), ("dwid", "j2"));
+        Assert.Equal(2, (int)((JArray)Api.Ok("Jhsy/zxtj", ("zu", zu))).Single()["sl"]);
+        var root = (string)Api.Ok("Hjyy/fxysSave", ("zu", zu), ("mc", "风险"))["id"];
+        Api.Ok("Hjyy/fxysSave", ("zu", zu), ("mc", "贫血"), ("sjid", root));
+        Assert.Equal("贫血", (string)((JArray)Api.Ok("Hjyy/fxysXmTree", ("zu", zu))).Single()["children"].Single()["mc"]);
+    }
 }

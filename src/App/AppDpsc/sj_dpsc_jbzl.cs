@@ -27,8 +27,8 @@ namespace AppDpsc
         public string dpscSfjlInit() => Init("sj_dpsc_sfjl");
         public string dpscSfjlSave() => Save("sj_dpsc_sfjl");
         public string dpscSfjlDelete() => Delete("sj_dpsc_sfjl");
-        public string dpscTzSearch() => Search("sj_dpsc_tz");
+        public string dpscTzSearch() => Search("sj_dpsc_jbzl");
         public string dpscTjfx() => Count("sj_dpsc_jbzl", "dwid");
-        public string mzzxDataLoad() => Search("sj_dpsc_mzzxdata");
+        public string mzzxDataLoad() => Search("sj_dpsc_jbzl");
     }
 }

@@ -7,6 +7,6 @@ namespace AppDpsc
     {
         public sj_dpsc_print(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string dpscLoadPrint() => Read("sj_dpsc_load");
+        public string dpscLoadPrint() => Read("sj_dpsc_jbzl");
     }
 }

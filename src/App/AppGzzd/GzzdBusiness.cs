@@ -12,7 +12,7 @@ namespace AppGzzd
         public string DeleteGzzdJl() => Delete("sj_gzzd_jl");
         public string GetGzzdJlList() => Search("sj_gzzd_jl");
         public string GetGzzdJlTj() => Count("sj_gzzd_jl", "dwid");
-        public string GetGzzdSzList() => Search("sj_gzzd_sz");
+        public string GetGzzdSzList() => Search("sj_gzzd_jl");
         public string ImgUpload() => Upload("sj_gzzd_img");
         public string ViewImg() => ViewFile("sj_gzzd_img");
         public string DeleteImg() => DeleteFile("sj_gzzd_img");

@@ -7,7 +7,7 @@ namespace AppLafnb
     {
         public sj_lafnb_centre(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string mzzxDataLoad() => Search("sj_lafnb_mzzx");
+        public string mzzxDataLoad() => Search("sj_lafnb_jbzl");
         public string messageSend() => Search("sj_message_send");
     }
 }

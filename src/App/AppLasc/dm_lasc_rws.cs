@@ -10,6 +10,6 @@ namespace AppLasc
         public string rwsTree() => Tree("dm_lasc_rws");
         public string rwsGrid() => Search("dm_lasc_rws");
         public string rwsSave() => Save("dm_lasc_rws");
-        public string rwsMxSave() => Save("dm_lasc_rwsmx");
+        public string rwsMxSave() => Save("dm_lasc_rws");
     }
 }

@@ -7,6 +7,6 @@ namespace AppMyzd
     {
         public sj_myzd_tjfx(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string myzdTjfx() => Count("sj_myzd_tjfx", "dwid");
+        public string myzdTjfx() => Count("sj_myzd_jbzl", "dwid");
     }
 }

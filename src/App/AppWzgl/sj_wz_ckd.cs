@@ -15,7 +15,7 @@ namespace AppWzgl
         public string kcbSearch() => Search("sj_wz_kcpd");
         public string kcbCheck() => Exists("sj_wz_kcpd");
         public string wzlzLzzx() => Count("sj_wz_ckd", "dwid");
-        public string wzlzCkdPrint() => Read("sj_wz_lzckd");
+        public string wzlzCkdPrint() => Read("sj_wz_ckd");
         public string kcwzList() => Search("sj_wz_kcpd");
         public string sltzSaveCallBack() => Save("sj_wz_sltz");
         public string kcpdTree() => Tree("sj_wz_kcpd");
@@ -24,9 +24,9 @@ namespace AppWzgl
         public string wzffSearch() => Search("sj_wz_ff");
         public string wzffSaveCallBack() => Save("sj_wz_ff");
         public string wzffDeleteCallBack() => Delete("sj_wz_ff");
-        public string wzffChangeCallBack() => Save("sj_wz_ffchangecall");
+        public string wzffChangeCallBack() => Save("sj_wz_ff");
         public string wzffSfSave() => Save("sj_wz_ffsf");
         public string wzffSfDelete() => Delete("sj_wz_ffsf");
-        public string fftzTjfx() => Count("sj_wz_fftz", "dwid");
+        public string fftzTjfx() => Count("sj_wz_ff", "dwid");
     }
 }

@@ -25,11 +25,11 @@ namespace AppYfxx
                 .Select(mx => Write("sj_yfxx_mskcmx", new JObject { ["sjid"] = kc["id"], ["mc"] = mx })))) : Refuse("记录不存在"));
         public string yfxxMskcMxReport() => Read("sj_yfxx_mskcmx");
         public string yfxxMxBookSearch() => Search("sj_yfxx_mxbook");
-        public string yfxxMxBook() => Search("sj_yfxx_mxbook");
-        public string yfxxYyqdSearch() => Search("sj_yfxx_yyqd");
-        public string yfxxXxTotal() => Count("sj_yfxx_xx", "dwid");
+        public string yfxxMxBook() => Save("sj_yfxx_mxbook");
+        public string yfxxYyqdSearch() => Search("sj_yfxx_mxbook");
+        public string yfxxXxTotal() => Count("sj_yfxx_kc", "dwid");
         public string yfxxMskcTotal() => Count("sj_yfxx_mskc", "dwid");
         public string yfxxMskcFx() => Count("sj_yfxx_mskc", "dwid");
-        public string yfxxSwzx() => Search("sj_yfxx_swzx");
+        public string yfxxSwzx() => Search("sj_yfxx_kc");
     }
 }
