@@ -77,4 +77,16 @@ public class YcfTests
         Api.Ok("Ycf/gwycfJaCallBack", ("id", gw), ("zt", "已结案"));
         Assert.Equal("已结案", (string)Api.Ok("Ycf/gwycfPrint", ("id", gw))["zt"]);
     }
+
+    [Fact]
+    public void History_delete_removes_the_history_record_and_leaves_the_orders()
+    {
+        var zu = Api.Unique("bs");
+        var bs = (string)Api.Ok("Ycf/bsxwSaveCallBack", ("zu", zu), ("jws", "无"))["id"];
+        var yz = (string)Api.Ok("Ycf/yzjlSaveCallback", ("zu", zu), ("yz", "复查"))["id"];
+        Assert.Equal(bs, (string)Api.Rows("Ycf/bsjlGrid", ("zu", zu)).Single()["id"]);
+        Api.Ok("Ycf/bsjlDelete", ("id", bs));
+        Assert.Empty(Api.Rows("Ycf/bsjlGrid", ("zu", zu)));
+        Assert.Equal(yz, (string)Api.Rows("Ycf/yzjlGrid", ("zu", zu)).Single()["id"]);
+    }
 }

@@ -7,6 +7,7 @@ namespace AppYcf
     {
         public sj_fybj_bsjl(HttpRequest request, object arg = null) : base(request, arg) { }
 
-        public string bsjlGrid() => Search("sj_fybj_yzjl");
+        public string bsjlGrid() => Search("sj_ycf_bsxw");
+        public string bsjlDelete() => Delete("sj_ycf_bsxw");
     }
 }

@@ -263,8 +263,8 @@ namespace CustomeAPI.Controllers.Ycf
         [HttpPost]
         public HttpResponseMessage bsjlDelete()
         {
-            var model = new sj_fybj_yzjl(HttpContext.Current.Request, null);
-            var result = new HttpResponseMessage { Content = new StringContent(model.yzjlDeleteCallBack(), JString.encoding, JString.mediaType), };
+            var model = new sj_fybj_bsjl(HttpContext.Current.Request, null);
+            var result = new HttpResponseMessage { Content = new StringContent(model.bsjlDelete(), JString.encoding, JString.mediaType), };
             return result;
         }
         [HttpPost]
