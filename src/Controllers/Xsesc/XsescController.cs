@@ -157,12 +157,10 @@ namespace CustomeAPI.Controllers.Xsesc
         [HttpPost]
         public HttpResponseMessage yqcxSaveCallBack()
         {
-            // This local is named after the action, unlike the usual xsesc. It is only a name and
-            // the call is the same as in the other actions.
-            sj_etbj_xsesc yqcxSaveCallBack = new sj_etbj_xsesc(HttpContext.Current.Request, null);
+            sj_etbj_xsesc xsesc = new sj_etbj_xsesc(HttpContext.Current.Request, null);
             HttpResponseMessage rmsg = new HttpResponseMessage
             {
-                Content = new StringContent(yqcxSaveCallBack.yqcxSaveCallBack(), JString.encoding, JString.mediaType)
+                Content = new StringContent(xsesc.yqcxSaveCallBack(), JString.encoding, JString.mediaType)
             };
             return rmsg;
         }
@@ -234,12 +232,10 @@ namespace CustomeAPI.Controllers.Xsesc
         [HttpPost]
         public HttpResponseMessage pchNrgl()
         {
-            // This local shares the action's name. The call below still goes to the business
-            // object's method, not back into this controller.
-            sj_etbj_xsesc pchNrgl = new sj_etbj_xsesc(HttpContext.Current.Request, null);
+            sj_etbj_xsesc xsesc = new sj_etbj_xsesc(HttpContext.Current.Request, null);
             HttpResponseMessage rmsg = new HttpResponseMessage
             {
-                Content = new StringContent(pchNrgl.pchNrgl(), JString.encoding, JString.mediaType)
+                Content = new StringContent(xsesc.pchNrgl(), JString.encoding, JString.mediaType)
             };
             return rmsg;
         }
@@ -276,10 +272,10 @@ namespace CustomeAPI.Controllers.Xsesc
         [HttpPost]
         public HttpResponseMessage yxezaSaveCallBack()
         {
-            sj_etbj_xsesc yxezaSaveCallBack = new sj_etbj_xsesc(HttpContext.Current.Request, null);
+            sj_etbj_xsesc xsesc = new sj_etbj_xsesc(HttpContext.Current.Request, null);
             HttpResponseMessage rmsg = new HttpResponseMessage
             {
-                Content = new StringContent(yxezaSaveCallBack.yxezaSaveCallBack(), JString.encoding, JString.mediaType)
+                Content = new StringContent(xsesc.yxezaSaveCallBack(), JString.encoding, JString.mediaType)
             };
             return rmsg;
         }
@@ -296,20 +292,20 @@ namespace CustomeAPI.Controllers.Xsesc
         [HttpPost]
         public HttpResponseMessage yxesfListSearch()
         {
-            sj_etbj_xsesc yxesfListSearch = new sj_etbj_xsesc(HttpContext.Current.Request, null);
+            sj_etbj_xsesc xsesc = new sj_etbj_xsesc(HttpContext.Current.Request, null);
             HttpResponseMessage rmsg = new HttpResponseMessage
             {
-                Content = new StringContent(yxesfListSearch.yxesfListSearch(), JString.encoding, JString.mediaType)
+                Content = new StringContent(xsesc.yxesfListSearch(), JString.encoding, JString.mediaType)
             };
             return rmsg;
         }
         [HttpPost]
         public HttpResponseMessage yxeSfjlSaveCallBack()
         {
-            sj_etbj_xsesc yxeSfjlSaveCallBack = new sj_etbj_xsesc(HttpContext.Current.Request, null);
+            sj_etbj_xsesc xsesc = new sj_etbj_xsesc(HttpContext.Current.Request, null);
             HttpResponseMessage rmsg = new HttpResponseMessage
             {
-                Content = new StringContent(yxeSfjlSaveCallBack.yxeSfjlSaveCallBack(), JString.encoding, JString.mediaType)
+                Content = new StringContent(xsesc.yxeSfjlSaveCallBack(), JString.encoding, JString.mediaType)
             };
             return rmsg;
         }
@@ -475,10 +471,10 @@ namespace CustomeAPI.Controllers.Xsesc
         [HttpPost]
         public HttpResponseMessage ddsxkSearch()
         {
-            sj_etbj_xsesc ddsxkSearch = new sj_etbj_xsesc(HttpContext.Current.Request, null);
+            sj_etbj_xsesc xsesc = new sj_etbj_xsesc(HttpContext.Current.Request, null);
             HttpResponseMessage rmsg = new HttpResponseMessage
             {
-                Content = new StringContent(ddsxkSearch.ddsxkSearch(), JString.encoding, JString.mediaType)
+                Content = new StringContent(xsesc.ddsxkSearch(), JString.encoding, JString.mediaType)
             };
             return rmsg;
         }
