@@ -3182,9 +3182,8 @@ namespace CustomeAPI.Controllers.Etbj
         [System.Web.Http.HttpPost]
         public HttpResponseMessage JkzdTree()
         {
-            // Unlike every other action in this controller, this one and zdlrMxGrid use
-            // sj_etbj_jtet rather than sj_etbj_jd. A method added for this group must exist on
-            // that class, not on sj_etbj_jd.
+            // This one and zdlrMxGrid use sj_etbj_jtet, not the sj_etbj_jd of most actions in this
+            // controller. A method added for this group must exist on that class.
             sj_etbj_jtet data = new sj_etbj_jtet(HttpContext.Current.Request, null);
             HttpResponseMessage result = new HttpResponseMessage { Content = new StringContent(data.JkzdTree(), JString.encoding, JString.mediaType) };
             return result;

@@ -1035,8 +1035,7 @@ namespace CustomeAPI.Controllers.Etbj
 
 		#region 用户打印 
 		/// <summary>
-		/// The print actions match the standard four-action set, though the blank lines between
-		/// methods are left out.
+		/// The print actions match the standard four-action set.
 		/// </summary>
 		[HttpPost]
 		public HttpResponseMessage AddYhdy()
