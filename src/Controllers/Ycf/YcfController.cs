@@ -113,10 +113,6 @@ namespace CustomeAPI.Controllers.Ycf
             var result = new HttpResponseMessage { Content = new StringContent(model.ycfidLoadByKh(), JString.encoding, JString.mediaType), };
             return result;
         }
-        /// <summary>
-        /// This action and jzjlSaveCallBack below have no summary comment; what each returns is
-        /// defined by the model method of the same name.
-        /// </summary>
         [HttpPost]
         public HttpResponseMessage getLastYcfid()
         {
