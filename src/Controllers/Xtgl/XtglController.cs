@@ -1881,22 +1881,22 @@ namespace CustomeAPI.Controllers.Xtgl
         {
             // The WeChat configuration goes through the interface handler. It has separate load,
             // save and update calls.
-            var actParat = new dm_xtgl_interface(HttpContext.Current.Request, null);
-            var response = new HttpResponseMessage { Content = new StringContent(actParat.wxConfigLoad(), JString.encoding, JString.mediaType) };
+            var actParame = new dm_xtgl_interface(HttpContext.Current.Request, null);
+            var response = new HttpResponseMessage { Content = new StringContent(actParame.wxConfigLoad(), JString.encoding, JString.mediaType) };
             return response;
         }
         [HttpPost]
         public HttpResponseMessage wxConfigSave()
         {
-            var actParat = new dm_xtgl_interface(HttpContext.Current.Request, null);
-            var response = new HttpResponseMessage { Content = new StringContent(actParat.wxConfigSave(), JString.encoding, JString.mediaType) };
+            var actParame = new dm_xtgl_interface(HttpContext.Current.Request, null);
+            var response = new HttpResponseMessage { Content = new StringContent(actParame.wxConfigSave(), JString.encoding, JString.mediaType) };
             return response;
         }
         [HttpPost]
         public HttpResponseMessage wxConfigUpdate()
         {
-            var actParat = new dm_xtgl_interface(HttpContext.Current.Request, null);
-            var response = new HttpResponseMessage { Content = new StringContent(actParat.wxConfigUpdate(), JString.encoding, JString.mediaType) };
+            var actParame = new dm_xtgl_interface(HttpContext.Current.Request, null);
+            var response = new HttpResponseMessage { Content = new StringContent(actParame.wxConfigUpdate(), JString.encoding, JString.mediaType) };
             return response;
         }
         /*-------------- 医护人员当前状态校验信息---------*/
