@@ -133,32 +133,30 @@ namespace CustomeAPI.Controllers.Cszm
         [HttpPost]
         public HttpResponseMessage cszmSjzx()
         {
-            // From here on, each action builds sj_cszm_qf even though the local is still named
-            // _ckd.
-            sj_cszm_qf _ckd = new sj_cszm_qf(HttpContext.Current.Request, null);
+            sj_cszm_qf _qf = new sj_cszm_qf(HttpContext.Current.Request, null);
             var response = new HttpResponseMessage()
             {
-                Content = new StringContent(_ckd.cszmSjzx(), JString.encoding, JString.mediaType)
+                Content = new StringContent(_qf.cszmSjzx(), JString.encoding, JString.mediaType)
             };
             return response;
         }
         [HttpPost]
         public HttpResponseMessage cszmQfList()
         {
-            sj_cszm_qf _ckd = new sj_cszm_qf(HttpContext.Current.Request, null);
+            sj_cszm_qf _qf = new sj_cszm_qf(HttpContext.Current.Request, null);
             var response = new HttpResponseMessage()
             {
-                Content = new StringContent(_ckd.cszmQfList(), JString.encoding, JString.mediaType)
+                Content = new StringContent(_qf.cszmQfList(), JString.encoding, JString.mediaType)
             };
             return response;
         }
         [HttpPost]
         public HttpResponseMessage cszmQfjlLoad()
         {
-            sj_cszm_qf _ckd = new sj_cszm_qf(HttpContext.Current.Request, null);
+            sj_cszm_qf _qf = new sj_cszm_qf(HttpContext.Current.Request, null);
             var response = new HttpResponseMessage()
             {
-                Content = new StringContent(_ckd.cszmQfjlLoad(), JString.encoding, JString.mediaType)
+                Content = new StringContent(_qf.cszmQfjlLoad(), JString.encoding, JString.mediaType)
             };
             return response;
         }
@@ -168,20 +166,20 @@ namespace CustomeAPI.Controllers.Cszm
             // Issuing, reissuing (Hf), voiding (Zf), printing and deleting all get a separate
             // sj_cszm_qf per request. Steps that depend on one another must therefore pass
             // identifiers in every request.
-            sj_cszm_qf _ckd = new sj_cszm_qf(HttpContext.Current.Request, null);
+            sj_cszm_qf _qf = new sj_cszm_qf(HttpContext.Current.Request, null);
             var response = new HttpResponseMessage()
             {
-                Content = new StringContent(_ckd.cszmQf(), JString.encoding, JString.mediaType)
+                Content = new StringContent(_qf.cszmQf(), JString.encoding, JString.mediaType)
             };
             return response;
         }
         [HttpPost]
         public HttpResponseMessage cszmQfSave()
         {
-            sj_cszm_qf _ckd = new sj_cszm_qf(HttpContext.Current.Request, null);
+            sj_cszm_qf _qf = new sj_cszm_qf(HttpContext.Current.Request, null);
             var response = new HttpResponseMessage()
             {
-                Content = new StringContent(_ckd.cszmQfSave(), JString.encoding, JString.mediaType)
+                Content = new StringContent(_qf.cszmQfSave(), JString.encoding, JString.mediaType)
             };
             return response;
         }
@@ -190,20 +188,20 @@ namespace CustomeAPI.Controllers.Cszm
         {
             // Reissue has its own Init and Save pair. Like the others, its init result is not kept
             // on the server by this controller.
-            sj_cszm_qf _ckd = new sj_cszm_qf(HttpContext.Current.Request, null);
+            sj_cszm_qf _qf = new sj_cszm_qf(HttpContext.Current.Request, null);
             var response = new HttpResponseMessage()
             {
-                Content = new StringContent(_ckd.cszmHfSave(), JString.encoding, JString.mediaType)
+                Content = new StringContent(_qf.cszmHfSave(), JString.encoding, JString.mediaType)
             };
             return response;
         }
         [HttpPost]
         public HttpResponseMessage cszmHfInit()
         {
-            sj_cszm_qf _ckd = new sj_cszm_qf(HttpContext.Current.Request, null);
+            sj_cszm_qf _qf = new sj_cszm_qf(HttpContext.Current.Request, null);
             var response = new HttpResponseMessage()
             {
-                Content = new StringContent(_ckd.cszmHfInit(), JString.encoding, JString.mediaType)
+                Content = new StringContent(_qf.cszmHfInit(), JString.encoding, JString.mediaType)
             };
             return response;
         }
@@ -212,10 +210,10 @@ namespace CustomeAPI.Controllers.Cszm
         {
             // A void request returns the business text unchanged. A refused void still comes back
             // with status 200.
-            sj_cszm_qf _ckd = new sj_cszm_qf(HttpContext.Current.Request, null);
+            sj_cszm_qf _qf = new sj_cszm_qf(HttpContext.Current.Request, null);
             var response = new HttpResponseMessage()
             {
-                Content = new StringContent(_ckd.cszmZfSave(), JString.encoding, JString.mediaType)
+                Content = new StringContent(_qf.cszmZfSave(), JString.encoding, JString.mediaType)
             };
             return response;
         }
@@ -224,20 +222,20 @@ namespace CustomeAPI.Controllers.Cszm
         {
             // Recording a print is a separate save call from producing the print output in
             // cszmPrint and cszmSignPrint.
-            sj_cszm_qf _ckd = new sj_cszm_qf(HttpContext.Current.Request, null);
+            sj_cszm_qf _qf = new sj_cszm_qf(HttpContext.Current.Request, null);
             var response = new HttpResponseMessage()
             {
-                Content = new StringContent(_ckd.cszmPrintSave(), JString.encoding, JString.mediaType)
+                Content = new StringContent(_qf.cszmPrintSave(), JString.encoding, JString.mediaType)
             };
             return response;
         }
         [HttpPost]
         public HttpResponseMessage cszmQfDelete()
         {
-            sj_cszm_qf _ckd = new sj_cszm_qf(HttpContext.Current.Request, null);
+            sj_cszm_qf _qf = new sj_cszm_qf(HttpContext.Current.Request, null);
             var response = new HttpResponseMessage()
             {
-                Content = new StringContent(_ckd.cszmQfDelete(), JString.encoding, JString.mediaType)
+                Content = new StringContent(_qf.cszmQfDelete(), JString.encoding, JString.mediaType)
             };
             return response;
         }
@@ -246,40 +244,40 @@ namespace CustomeAPI.Controllers.Cszm
         {
             // The Jgw list is served by the same issuing class as the standard issue list in
             // cszmQfList.
-            sj_cszm_qf _ckd = new sj_cszm_qf(HttpContext.Current.Request, null);
+            sj_cszm_qf _qf = new sj_cszm_qf(HttpContext.Current.Request, null);
             var response = new HttpResponseMessage()
             {
-                Content = new StringContent(_ckd.cszmJgwQfList(), JString.encoding, JString.mediaType)
+                Content = new StringContent(_qf.cszmJgwQfList(), JString.encoding, JString.mediaType)
             };
             return response;
         }
         [HttpPost]
         public HttpResponseMessage cszmSignPrint()
         {
-            sj_cszm_qf _ckd = new sj_cszm_qf(HttpContext.Current.Request, null);
+            sj_cszm_qf _qf = new sj_cszm_qf(HttpContext.Current.Request, null);
             var response = new HttpResponseMessage()
             {
-                Content = new StringContent(_ckd.cszmSignPrint(), JString.encoding, JString.mediaType)
+                Content = new StringContent(_qf.cszmSignPrint(), JString.encoding, JString.mediaType)
             };
             return response;
         }
         [HttpPost]
         public HttpResponseMessage cszmPrint()
         {
-            sj_cszm_qf _ckd = new sj_cszm_qf(HttpContext.Current.Request, null);
+            sj_cszm_qf _qf = new sj_cszm_qf(HttpContext.Current.Request, null);
             var response = new HttpResponseMessage()
             {
-                Content = new StringContent(_ckd.cszmPrint(), JString.encoding, JString.mediaType)
+                Content = new StringContent(_qf.cszmPrint(), JString.encoding, JString.mediaType)
             };
             return response;
         }
         [HttpPost]
         public HttpResponseMessage cszmSearch()
         {
-            sj_cszm_qf _ckd = new sj_cszm_qf(HttpContext.Current.Request, null);
+            sj_cszm_qf _qf = new sj_cszm_qf(HttpContext.Current.Request, null);
             var response = new HttpResponseMessage()
             {
-                Content = new StringContent(_ckd.cszmSearch(), JString.encoding, JString.mediaType)
+                Content = new StringContent(_qf.cszmSearch(), JString.encoding, JString.mediaType)
             };
             return response;
         }
@@ -288,20 +286,20 @@ namespace CustomeAPI.Controllers.Cszm
         {
             // Statistics for certificates use sj_cszm_qf, and the text layout is set entirely by
             // cszmTjfx.
-            sj_cszm_qf _ckd = new sj_cszm_qf(HttpContext.Current.Request, null);
+            sj_cszm_qf _qf = new sj_cszm_qf(HttpContext.Current.Request, null);
             var response = new HttpResponseMessage()
             {
-                Content = new StringContent(_ckd.cszmTjfx(), JString.encoding, JString.mediaType)
+                Content = new StringContent(_qf.cszmTjfx(), JString.encoding, JString.mediaType)
             };
             return response;
         }
         [HttpPost]
         public HttpResponseMessage cszmSwzx()
         {
-            sj_cszm_qf _ckd = new sj_cszm_qf(HttpContext.Current.Request, null);
+            sj_cszm_qf _qf = new sj_cszm_qf(HttpContext.Current.Request, null);
             var response = new HttpResponseMessage()
             {
-                Content = new StringContent(_ckd.cszmSwzx(), JString.encoding, JString.mediaType)
+                Content = new StringContent(_qf.cszmSwzx(), JString.encoding, JString.mediaType)
             };
             return response;
         }
