@@ -665,10 +665,6 @@ namespace CustomeAPI.Controllers.Hjyy
         #endregion
         #region ********************  pgbg报告单 ********************
 
-        /// <summary>
-        /// This region has the same title as the one above, which does not matter, since region
-        /// names have no effect on routing or compilation.
-        /// </summary>
         [HttpPost]
         public HttpResponseMessage pgbgSaveCallBack()
         {
@@ -770,17 +766,13 @@ namespace CustomeAPI.Controllers.Hjyy
         #endregion
 					
 		#region ********************  rsjj报告单结果 ********************
-		/// <summary>
-		/// The local is named hjyyController but holds a sj_hjyy_jbzl handler built the same way as
-		/// in the other actions.
-		/// </summary>
 		[HttpPost]
 		public HttpResponseMessage rsjjSearch()
 		{
-			sj_hjyy_jbzl hjyyController = new sj_hjyy_jbzl(HttpContext.Current.Request, null);
+			sj_hjyy_jbzl sj_hjyy_jbzl_handler = new sj_hjyy_jbzl(HttpContext.Current.Request, null);
 			HttpResponseMessage httpResponseMessage = new HttpResponseMessage
 			{
-				Content = new StringContent(hjyyController.rsjjSearch(), JString.encoding, JString.mediaType)
+				Content = new StringContent(sj_hjyy_jbzl_handler.rsjjSearch(), JString.encoding, JString.mediaType)
 			};
 
 			return httpResponseMessage;
@@ -1017,18 +1009,13 @@ Content = new StringContent(sj_hjyy_jbzl_handler.qxedjSave(),JString.encoding,JS
             return message;
 		}
         #region ********************  数据上报 ********************
-				/// <summary>
-				/// The local here is also named hjyyController and is an ordinary per-request
-				/// sj_hjyy_jbzl handler. The result text goes back with 200 whatever the handler
-				/// reports.
-				/// </summary>
 				[HttpPost]
 		public HttpResponseMessage gaLisResultWrite()
 		{
-			sj_hjyy_jbzl hjyyController = new sj_hjyy_jbzl(HttpContext.Current.Request, null);
+			sj_hjyy_jbzl sj_hjyy_jbzl_handler = new sj_hjyy_jbzl(HttpContext.Current.Request, null);
 			HttpResponseMessage message = new HttpResponseMessage
 			{
-				Content = new StringContent(hjyyController.gaLisResultWrite(),JString.encoding,JString.mediaType)
+				Content = new StringContent(sj_hjyy_jbzl_handler.gaLisResultWrite(),JString.encoding,JString.mediaType)
 			}; 					 
             return message;
 		}
