@@ -78,9 +78,9 @@ namespace CustomeAPI.Controllers
         {
             // The surgical visit image save, delete and list actions share sj_photo_img with
             // photoSave.
-            sj_photo_img signImg = new sj_photo_img(HttpContext.Current.Request);
+            sj_photo_img photoImg = new sj_photo_img(HttpContext.Current.Request);
             var response = new HttpResponseMessage()
-            { Content = new StringContent(signImg.sfdjImageSave(), JString.encoding, JString.mediaType) };
+            { Content = new StringContent(photoImg.sfdjImageSave(), JString.encoding, JString.mediaType) };
             return response;
         }
 
@@ -91,9 +91,9 @@ namespace CustomeAPI.Controllers
         [HttpPost]
         public HttpResponseMessage sfdjImageDelete()
         {
-            sj_photo_img signImg = new sj_photo_img(HttpContext.Current.Request);
+            sj_photo_img photoImg = new sj_photo_img(HttpContext.Current.Request);
             var response = new HttpResponseMessage()
-            { Content = new StringContent(signImg.sfdjImageDelete(), JString.encoding, JString.mediaType) };
+            { Content = new StringContent(photoImg.sfdjImageDelete(), JString.encoding, JString.mediaType) };
             return response;
         }
 
@@ -104,9 +104,9 @@ namespace CustomeAPI.Controllers
         [HttpPost]
         public HttpResponseMessage sfdjImageList()
         {
-            sj_photo_img signImg = new sj_photo_img(HttpContext.Current.Request);
+            sj_photo_img photoImg = new sj_photo_img(HttpContext.Current.Request);
             var response = new HttpResponseMessage()
-            { Content = new StringContent(signImg.sfdjImageList(), JString.encoding, JString.mediaType) };
+            { Content = new StringContent(photoImg.sfdjImageList(), JString.encoding, JString.mediaType) };
             return response;
         }
     }
