@@ -7,7 +7,7 @@ using System.Web.Http;
 namespace CustomeAPI.Controllers.Wzgl
 {
     /// <summary>
-    /// Every action wraps a new sj_wx_ckd-style handler, AppWzgl.sj_wz_ckd, built from
+    /// Every action wraps a new AppWzgl.sj_wz_ckd handler, built from
     /// HttpContext.Current.Request. The class holds no fields, so each request is independent.
     /// </summary>
     public class WzglController:ApiController
@@ -19,12 +19,10 @@ namespace CustomeAPI.Controllers.Wzgl
         [HttpPost]
         public HttpResponseMessage ckdInit()
         {
-            // The local is named wzsq, but it holds an sj_wz_ckd instance, the same type used by
-            // every action in this controller.
-            AppWzgl.sj_wz_ckd wzsq = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
+            AppWzgl.sj_wz_ckd ckd = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
             // The encoding and media type come from JString, so all actions answer with the same
             // content type and charset.
-            var result = new HttpResponseMessage { Content = new StringContent(wzsq.ckdInit(), JString.encoding, JString.mediaType) };
+            var result = new HttpResponseMessage { Content = new StringContent(ckd.ckdInit(), JString.encoding, JString.mediaType) };
             return result;
         }
 
@@ -37,8 +35,8 @@ namespace CustomeAPI.Controllers.Wzgl
         {
             // The validation result is returned as JSON with status 200 whether or not it passes,
             // so the caller must read the verdict from the body.
-            AppWzgl.sj_wz_ckd wzsq = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
-            var result = new HttpResponseMessage { Content = new StringContent(wzsq.ckdVal(), JString.encoding, JString.mediaType) };
+            AppWzgl.sj_wz_ckd ckd = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
+            var result = new HttpResponseMessage { Content = new StringContent(ckd.ckdVal(), JString.encoding, JString.mediaType) };
             return result;
         }
 
@@ -51,8 +49,8 @@ namespace CustomeAPI.Controllers.Wzgl
         {
             // This is a callback after submission. Its input is read by sj_wz_ckd straight from
             // the request form or query.
-            AppWzgl.sj_wz_ckd wzsq = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
-            var result = new HttpResponseMessage { Content = new StringContent(wzsq.ckdSaveCallBack(), JString.encoding, JString.mediaType) };
+            AppWzgl.sj_wz_ckd ckd = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
+            var result = new HttpResponseMessage { Content = new StringContent(ckd.ckdSaveCallBack(), JString.encoding, JString.mediaType) };
             return result;
         }
 
@@ -65,8 +63,8 @@ namespace CustomeAPI.Controllers.Wzgl
         {
             // Same construction as the other actions. The status comes only from sj_wz_ckd and the
             // current request.
-            AppWzgl.sj_wz_ckd wzsq = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
-            var result = new HttpResponseMessage { Content = new StringContent(wzsq.ckdStatus(), JString.encoding, JString.mediaType) };
+            AppWzgl.sj_wz_ckd ckd = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
+            var result = new HttpResponseMessage { Content = new StringContent(ckd.ckdStatus(), JString.encoding, JString.mediaType) };
             return result;
         }
 
@@ -79,8 +77,8 @@ namespace CustomeAPI.Controllers.Wzgl
         {
             // Search filters are not declared as action parameters. They reach sj_wz_ckd through
             // the raw request.
-            AppWzgl.sj_wz_ckd wzsq = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
-            var result = new HttpResponseMessage { Content = new StringContent(wzsq.ckdSearch(), JString.encoding, JString.mediaType) };
+            AppWzgl.sj_wz_ckd ckd = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
+            var result = new HttpResponseMessage { Content = new StringContent(ckd.ckdSearch(), JString.encoding, JString.mediaType) };
             return result;
         }
 
@@ -92,8 +90,8 @@ namespace CustomeAPI.Controllers.Wzgl
         public HttpResponseMessage kcbSearch()
         {
             // The stock query shares the slip handler type. Only the method called on it differs.
-            AppWzgl.sj_wz_ckd wzsq = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
-            var result = new HttpResponseMessage { Content = new StringContent(wzsq.kcbSearch(), JString.encoding, JString.mediaType) };
+            AppWzgl.sj_wz_ckd ckd = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
+            var result = new HttpResponseMessage { Content = new StringContent(ckd.kcbSearch(), JString.encoding, JString.mediaType) };
             return result;
         }
 
@@ -106,8 +104,8 @@ namespace CustomeAPI.Controllers.Wzgl
         {
             // Checks whether stock has a related issue slip. The answer is the JSON string that
             // kcbCheck returns.
-            AppWzgl.sj_wz_ckd wzsq = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
-            var result = new HttpResponseMessage { Content = new StringContent(wzsq.kcbCheck(), JString.encoding, JString.mediaType) };
+            AppWzgl.sj_wz_ckd ckd = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
+            var result = new HttpResponseMessage { Content = new StringContent(ckd.kcbCheck(), JString.encoding, JString.mediaType) };
             return result;
         }
         
@@ -119,8 +117,8 @@ namespace CustomeAPI.Controllers.Wzgl
         public HttpResponseMessage wzlzLzzx()
         {
             // The ledger query is handled by the same per-request sj_wz_ckd object.
-            AppWzgl.sj_wz_ckd wzsq = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
-            var result = new HttpResponseMessage { Content = new StringContent(wzsq.wzlzLzzx(), JString.encoding, JString.mediaType) };
+            AppWzgl.sj_wz_ckd ckd = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
+            var result = new HttpResponseMessage { Content = new StringContent(ckd.wzlzLzzx(), JString.encoding, JString.mediaType) };
             return result;
         }
 
@@ -133,8 +131,8 @@ namespace CustomeAPI.Controllers.Wzgl
         {
             // The print data comes back as a JSON string like the other actions, not as a file or
             // binary content.
-            AppWzgl.sj_wz_ckd wzsq = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
-            var result = new HttpResponseMessage { Content = new StringContent(wzsq.wzlzCkdPrint(), JString.encoding, JString.mediaType) };
+            AppWzgl.sj_wz_ckd ckd = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
+            var result = new HttpResponseMessage { Content = new StringContent(ckd.wzlzCkdPrint(), JString.encoding, JString.mediaType) };
             return result;
         }
 
@@ -146,8 +144,8 @@ namespace CustomeAPI.Controllers.Wzgl
         public HttpResponseMessage kcwzList()
         {
             // Lists stock items through sj_wz_ckd, built from the current request.
-            AppWzgl.sj_wz_ckd wzsq = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
-            var result = new HttpResponseMessage { Content = new StringContent(wzsq.kcwzList(), JString.encoding, JString.mediaType) };
+            AppWzgl.sj_wz_ckd ckd = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
+            var result = new HttpResponseMessage { Content = new StringContent(ckd.kcwzList(), JString.encoding, JString.mediaType) };
             return result;
         }
 
@@ -160,8 +158,8 @@ namespace CustomeAPI.Controllers.Wzgl
             // From here on the actions have no [HttpPost]. Web API then allows POST by default
             // because the names start with no verb prefix, so they are called the same way as the
             // attributed ones.
-            AppWzgl.sj_wz_ckd wzsq = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
-            var result = new HttpResponseMessage { Content = new StringContent(wzsq.sltzSaveCallBack(), JString.encoding, JString.mediaType) };
+            AppWzgl.sj_wz_ckd ckd = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
+            var result = new HttpResponseMessage { Content = new StringContent(ckd.sltzSaveCallBack(), JString.encoding, JString.mediaType) };
             return result;
         }
 
@@ -173,8 +171,8 @@ namespace CustomeAPI.Controllers.Wzgl
         {
             // The inventory-count tree uses the same request-driven handler with no verb
             // attribute, so it is POST by convention.
-            AppWzgl.sj_wz_ckd wzsq = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
-            var result = new HttpResponseMessage { Content = new StringContent(wzsq.kcpdTree(), JString.encoding, JString.mediaType) };
+            AppWzgl.sj_wz_ckd ckd = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
+            var result = new HttpResponseMessage { Content = new StringContent(ckd.kcpdTree(), JString.encoding, JString.mediaType) };
             return result;
         }
         /// <summary>
@@ -185,8 +183,8 @@ namespace CustomeAPI.Controllers.Wzgl
         {
             // The inventory-count list has no parameters. The filters are read from the request by
             // sj_wz_ckd.
-            AppWzgl.sj_wz_ckd wzsq = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
-            var result = new HttpResponseMessage { Content = new StringContent(wzsq.kcpdList(), JString.encoding, JString.mediaType) };
+            AppWzgl.sj_wz_ckd ckd = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
+            var result = new HttpResponseMessage { Content = new StringContent(ckd.kcpdList(), JString.encoding, JString.mediaType) };
             return result;
         }
         /// <summary>
@@ -197,8 +195,8 @@ namespace CustomeAPI.Controllers.Wzgl
         {
             // The inventory-count save passes the whole request to sj_wz_ckd, and the 200 reply
             // carries its result text.
-            AppWzgl.sj_wz_ckd wzsq = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
-            var result = new HttpResponseMessage { Content = new StringContent(wzsq.kcpdSave(), JString.encoding, JString.mediaType) };
+            AppWzgl.sj_wz_ckd ckd = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
+            var result = new HttpResponseMessage { Content = new StringContent(ckd.kcpdSave(), JString.encoding, JString.mediaType) };
             return result;
         }
         /// <summary>
@@ -208,8 +206,8 @@ namespace CustomeAPI.Controllers.Wzgl
         public HttpResponseMessage wzffSearch()
         {
             // Distribution search, POST by Web API convention since it has no attribute.
-            AppWzgl.sj_wz_ckd wzsq = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
-            var result = new HttpResponseMessage { Content = new StringContent(wzsq.wzffSearch(), JString.encoding, JString.mediaType) };
+            AppWzgl.sj_wz_ckd ckd = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
+            var result = new HttpResponseMessage { Content = new StringContent(ckd.wzffSearch(), JString.encoding, JString.mediaType) };
             return result;
         }
 
@@ -221,8 +219,8 @@ namespace CustomeAPI.Controllers.Wzgl
         {
             // This save callback follows the same pattern. Errors are reported only inside the
             // returned string.
-            AppWzgl.sj_wz_ckd wzsq = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
-            var result = new HttpResponseMessage { Content = new StringContent(wzsq.wzffSaveCallBack(), JString.encoding, JString.mediaType) };
+            AppWzgl.sj_wz_ckd ckd = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
+            var result = new HttpResponseMessage { Content = new StringContent(ckd.wzffSaveCallBack(), JString.encoding, JString.mediaType) };
             return result;
         }
 
@@ -234,8 +232,8 @@ namespace CustomeAPI.Controllers.Wzgl
         {
             // The delete callback relies on sj_wz_ckd to read which record to remove from the
             // request.
-            AppWzgl.sj_wz_ckd wzsq = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
-            var result = new HttpResponseMessage { Content = new StringContent(wzsq.wzffDeleteCallBack(), JString.encoding, JString.mediaType) };
+            AppWzgl.sj_wz_ckd ckd = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
+            var result = new HttpResponseMessage { Content = new StringContent(ckd.wzffDeleteCallBack(), JString.encoding, JString.mediaType) };
             return result;
         }
 
@@ -247,8 +245,8 @@ namespace CustomeAPI.Controllers.Wzgl
         {
             // The revoke callback has the same construction and reply shape as the other
             // distribution callbacks.
-            AppWzgl.sj_wz_ckd wzsq = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
-            var result = new HttpResponseMessage { Content = new StringContent(wzsq.wzffChangeCallBack(), JString.encoding, JString.mediaType) };
+            AppWzgl.sj_wz_ckd ckd = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
+            var result = new HttpResponseMessage { Content = new StringContent(ckd.wzffChangeCallBack(), JString.encoding, JString.mediaType) };
             return result;
         }
 
@@ -259,8 +257,8 @@ namespace CustomeAPI.Controllers.Wzgl
         public HttpResponseMessage wzffSfSave()
         {
             // Saves a distribution record, reading its data from the raw request.
-            AppWzgl.sj_wz_ckd wzsq = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
-            var result = new HttpResponseMessage { Content = new StringContent(wzsq.wzffSfSave(), JString.encoding, JString.mediaType) };
+            AppWzgl.sj_wz_ckd ckd = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
+            var result = new HttpResponseMessage { Content = new StringContent(ckd.wzffSfSave(), JString.encoding, JString.mediaType) };
             return result;
         }
         /// <summary>
@@ -270,8 +268,8 @@ namespace CustomeAPI.Controllers.Wzgl
         public HttpResponseMessage wzffSfDelete()
         {
             // Deletes a distribution record. The target is taken from the request by sj_wz_ckd.
-            AppWzgl.sj_wz_ckd wzsq = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
-            var result = new HttpResponseMessage { Content = new StringContent(wzsq.wzffSfDelete(), JString.encoding, JString.mediaType) };
+            AppWzgl.sj_wz_ckd ckd = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
+            var result = new HttpResponseMessage { Content = new StringContent(ckd.wzffSfDelete(), JString.encoding, JString.mediaType) };
             return result;
         }
 
@@ -283,8 +281,8 @@ namespace CustomeAPI.Controllers.Wzgl
         {
             // Allocation statistics, returned as JSON text with the shared encoding and media
             // type.
-            AppWzgl.sj_wz_ckd wzsq = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
-            var result = new HttpResponseMessage { Content = new StringContent(wzsq.fftzTjfx(), JString.encoding, JString.mediaType) };
+            AppWzgl.sj_wz_ckd ckd = new AppWzgl.sj_wz_ckd(HttpContext.Current.Request);
+            var result = new HttpResponseMessage { Content = new StringContent(ckd.fftzTjfx(), JString.encoding, JString.mediaType) };
             return result;
         }
 
