@@ -27,8 +27,8 @@ namespace CustomeAPI.Controllers.Lasc
             // self-hosted, this can be null and the module would receive no request.
             dm_lasc_rws app = new dm_lasc_rws(HttpContext.Current.Request);
             // The body's encoding and media type come from JString for every endpoint, so clients
-            // parse all responses the same way. If the module returns null, StringContent treats
-            // it as an empty body.
+            // parse all responses the same way. If the module returns null, StringContent throws
+            // and the client gets an error response.
             HttpResponseMessage result = new HttpResponseMessage { Content = new StringContent(app.rwsTree(), JString.encoding, JString.mediaType) };
             return result;
         }
