@@ -187,9 +187,6 @@ namespace CustomeAPI.Controllers
         [HttpPost]
         public HttpResponseMessage AddYqsc()
         {
-
-            // The empty line above has no effect. The action forwards straight to the business
-            // layer like the others.
             HttpResponseMessage result = new HttpResponseMessage { Content = new StringContent(ylfnBusiness.AddYqsc(), JString.encoding, JString.mediaType) };
             return result;
         }
